@@ -1,0 +1,15 @@
+using System.Data.SqlClient;
+using QuabeLor.SIGEv2.EntityLists;
+using QuabeLor.SIGEv2.Entitys;
+using QuabeLor;
+
+namespace QuabeLor.SIGEv2.BusinessLayer
+{
+	/// <summary>
+	/// List of ReservaProdutos rows, read through the shared Server.Database connection.
+	/// </summary>
+	public class ReservaProdutosList : DLReservaProdutosList<ReservaProdutos>
+	{
+        public ReservaProdutosList() : base(Server.Database) { }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Data.SqlClient;
+using QuabeLor.SIGEv2.EntityLists;
+using QuabeLor.SIGEv2.Entitys;
+using QuabeLor;
+
+namespace QuabeLor.SIGEv2.BusinessLayer
+{
+	/// <summary>
+	/// List of Subsidios rows, created against the shared Server.Database connection.
+	/// </summary>
+	public class SubsidiosList : DLSubsidiosList<Subsidios>
+	{
+        public SubsidiosList()
+            : base(Server.Database)
+        {
+        }
+    }
+}

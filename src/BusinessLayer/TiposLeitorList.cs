@@ -1,0 +1,15 @@
+using System.Data.SqlClient;
+using QuabeLor.SIGEv2.EntityLists;
+using QuabeLor.SIGEv2.Entitys;
+using QuabeLor;
+
+namespace QuabeLor.SIGEv2.BusinessLayer
+{
+	/// <summary>
+	/// List of TiposLeitor rows, read through the shared Server.Database connection.
+	/// </summary>
+	public class TiposLeitorList : DLTiposLeitorList<TiposLeitor>
+	{
+        public TiposLeitorList() : base(Server.Database) { }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Data.SqlClient;
+using QuabeLor.SIGEv2.EntityLists;
+using QuabeLor.SIGEv2.Entitys;
+using QuabeLor;
+
+namespace QuabeLor.SIGEv2.BusinessLayer
+{
+	/// <summary>
+	/// Meal ticket entity; the parameterless constructor binds it to Server.Database.
+	/// </summary>
+	public class TituloRefeicao : DLTituloRefeicao
+	{
+		public TituloRefeicao() : base(Server.Database) {}
+	}
+}

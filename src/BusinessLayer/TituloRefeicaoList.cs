@@ -1,0 +1,15 @@
+using System.Data.SqlClient;
+using QuabeLor.SIGEv2.EntityLists;
+using QuabeLor.SIGEv2.Entitys;
+using QuabeLor;
+
+namespace QuabeLor.SIGEv2.BusinessLayer
+{
+	/// <summary>
+	/// List of TituloRefeicao rows, created against the shared Server.Database connection.
+	/// </summary>
+	public class TituloRefeicaoList : DLTituloRefeicaoList<TituloRefeicao>
+	{
+        public TituloRefeicaoList() : base(Server.Database) { }
+    }
+}

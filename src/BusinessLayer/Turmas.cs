@@ -1,0 +1,19 @@
+using System.Data.SqlClient;
+using QuabeLor.SIGEv2.EntityLists;
+using QuabeLor.SIGEv2.Entitys;
+using QuabeLor;
+
+namespace QuabeLor.SIGEv2.BusinessLayer
+{
+	/// <summary>
+	/// Class entity, always bound to Server.Database on construction.
+	/// </summary>
+	public class Turmas : DLTurmas
+	{
+        public Turmas()
+            : base(Server.Database)
+        {
+        }  
+
+    }
+}

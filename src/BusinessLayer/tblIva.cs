@@ -1,0 +1,18 @@
+using System.Data.SqlClient;
+using QuabeLor.SIGEv2.EntityLists;
+using QuabeLor.SIGEv2.Entitys;
+using QuabeLor;
+
+namespace QuabeLor.SIGEv2.BusinessLayer
+{
+	/// <summary>
+	/// tblIva entity; the parameterless constructor binds it to Server.Database.
+	/// </summary>
+	public class tblIva : DLtblIva
+	{
+        public tblIva()
+            : base(Server.Database)
+        {
+        }
+    }
+}

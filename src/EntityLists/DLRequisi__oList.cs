@@ -1,0 +1,56 @@
+using System;
+using System.Data;
+using QuabeLor.SIGEv2.Entitys;
+
+namespace QuabeLor.SIGEv2.EntityLists
+{
+    /// <summary>
+    /// Lista de DLRequisição 
+    /// </summary>
+    public class DLRequisiçãoList<T> : EntityListBase<T>  where T : DLRequisição, new ()
+    {
+
+        // Construtor desta lista recebe a base de dados por parametro
+        /// <summary>
+        /// Construtor que recebe a base de dados
+        /// </summary>
+        /// <param name="Database">Base de dados</param>
+        public DLRequisiçãoList(DB Database)
+            : base(Database) { }
+
+
+
+        // Select de todos os campos na tabela com preenchimento da list
+        // usa o conteudo presente na variavel _Database
+       /// <summary>
+      /// Obtem um DataReader com base na execução da respetiva query e preenche a lista
+      /// Usado conteudo da variavel _DataBase
+      /// </summary>
+        public override void SelectRowAll()
+        {
+            object[] prm = { };
+            // Every Requisição row is read whatever its Entregue flag, which is loaded as a plain
+            // boolean.
+            IDataReader dr = db.ExecuteReader(
+
+             @"SELECT Requisição.[Data], Requisição.DataEntrega, Requisição.DispositivoID, Requisição.Entregue, Requisição.PosID, Requisição.RequisiçãoID, Requisição.UID FROM Requisição", prm);
+            Clear();
+            while (dr.Read())
+            {
+                // A null Data or DataEntrega becomes midnight 1 Jan 1800, so a missing date reads
+                // as that day, not as null. A null DispositivoID or UID becomes 0. Entregue, PosID
+                // and RequisiçãoID must be non-null.
+                Add(new object[]{ _Database,dr.IsDBNull(0) ? new DateTime(1800,1,1,0,0,0) : dr.GetDateTime(0) , 
+dr.IsDBNull(1) ? new DateTime(1800,1,1,0,0,0) : dr.GetDateTime(1) , 
+dr.IsDBNull(2) ? 0 : dr.GetInt32(2) , 
+dr.GetBoolean(3) , 
+dr.GetInt32(4) , 
+dr.GetInt32(5) , 
+dr.IsDBNull(6) ? 0 : dr.GetInt32(6) } );
+            }
+            dr.Close();
+            db.CloseConnection();
+
+        }
+    }
+}

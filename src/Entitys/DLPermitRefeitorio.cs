@@ -1,0 +1,68 @@
+using System;
+using System.Xml.Serialization;
+using QuabeLor;
+
+namespace QuabeLor.SIGEv2.Entitys {
+	/// <summary>
+	/// Permission record of ID, RefUid and Tipo. Duplicate ID or RefUid values are not detected
+	/// here.
+	/// </summary>
+	[Serializable()]
+	
+	public class DLPermitRefeitorio : DLEntityBase {
+		
+		private int _ID;
+		private int _RefUid;
+		private string _Tipo;
+		
+		public DLPermitRefeitorio(DB Database) {
+			base.CreateDatabase(Database);
+		}
+		
+		public DLPermitRefeitorio(DB Database, int ID, int RefUid, string Tipo) {
+			base.CreateDatabase(Database);
+			Init(Database, ID, RefUid, Tipo);
+		}
+		
+		public virtual int ID {
+			get {
+				return this._ID;
+			}
+			set {
+				this._ID = value;
+			}
+		}
+		
+		public virtual int RefUid {
+			get {
+				return this._RefUid;
+			}
+			set {
+				this._RefUid = value;
+			}
+		}
+		
+		public virtual string Tipo {
+			get {
+				return this._Tipo;
+			}
+			set {
+				this._Tipo = value;
+			}
+		}
+		
+		#region Custom Code
+		//<Custom Code>
+        //</Custom Code>
+		#endregion
+		
+		public virtual void Init(DB Database, int ID, int RefUid, string Tipo) {
+			// Init rebinds the handle before assigning, so calling it alone is enough to reset the
+			// record.
+			base.CreateDatabase(Database);
+			this._ID = ID;
+			this._RefUid = RefUid;
+			this._Tipo = Tipo;
+		}
+	}
+}

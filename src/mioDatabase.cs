@@ -1,0 +1,223 @@
+using System.Data;
+using System;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.Data.Common;
+
+namespace QuabeLor.SIGEv2
+{
+    #region Database
+
+    //  --------------------------------------------------------
+    //  MioDatabase
+    /// <summary>
+    /// Encapsula os metodos para execução de comandos na base de dados
+    /// </summary>
+    public class MioDatabase
+    {
+        /// <summary>
+        /// A handler decides whether a failed connection attempt is repeated. Returning false ends
+        /// the retry loop. With several handlers attached, only the last one's return value counts.
+        /// </summary>
+        public delegate bool RetryDelegate();
+        public event RetryDelegate Retry;
+        public bool IsInTransaction { get; set; }
+
+        private SqlConnection _Database = null;
+        private int ConnectionFailedExeceptionNumber = 0;
+        private string _Name = "";
+        private object lck = new object();
+        private System.Data.Common.DbConnection rd = null;
+
+        public MioDatabase(string Name)
+        {
+            _Database = new SqlConnection("server=" + Name + ";database=SCHOOLSQL;User ID=admin;Password=YOUR_PASSWORD");
+
+            ConnectionFailedExeceptionNumber = -2146232060;
+            _Name = Name;
+            // The default handler waits one second and always asks for another try, so a
+            // connection failure that persists is retried without limit.
+            Retry = (RetryDelegate) delegate
+            {
+                System.Threading.Thread.Sleep(1000);
+                return true;
+            };
+        }
+
+        /// <summary>
+        /// Executa um comando e retorna um SqlReader
+        /// </summary>
+        /// <param name="storedProcedureName">Texto do comando</param>
+        /// <param name="parameterValues">Parametros do comando</param>
+        public IDataReader ExecuteReader(string storedProcedureName, object[] parameterValues)
+        {
+            IDataReader reader = null;
+            bool ok = false;
+
+            // Only an error whose ErrorCode equals ConnectionFailedExeceptionNumber sets ok. Any
+            // other failure leaves the loop at once.
+            do
+            {
+                try
+                {
+                    // _Database and rd are fields shared by every call on this instance, so
+                    // building the connection and the reader is serialised.
+                    lock (lck)
+                    {
+                        ok = false;
+
+                        _Database = new SqlConnection("server=" + _Name + ";database=SCHOOLSQL;User ID=admin;Password=YOUR_PASSWORD");
+
+                        DbCommand command = new SqlCommand(storedProcedureName, _Database);
+                        // Each command gets 60 seconds to run, instead of the provider default of
+                        // 30.
+                        command.CommandTimeout = 60;
+                        // rd keeps this connection so that CloseConnection can close it after the
+                        // caller has closed the reader.
+                        rd = command.Connection;
+                        _Database.Open();
+                        reader = command.ExecuteReader();
+                    }
+                }
+                catch (Exception e)
+                {
+                    // The reader and connection are closed before logging and retrying, so each
+                    // new attempt starts from a closed connection.
+                    if (reader != null)
+                        reader.Close();
+                    if (rd != null)
+                        rd.Close();
+
+                    // Every failure is written to the Windows event log under source "SIGE2",
+                    // including failures that will be retried.
+                    EventLog.WriteEntry("SIGE2", e.ToString());
+                    if (e is DbException)
+                        if ((e as DbException).ErrorCode == ConnectionFailedExeceptionNumber)
+                            ok = true;
+                }
+            } while (ok && Retry != null && Retry());
+
+            return reader;
+        }
+
+        /// <summary>
+        /// Prepara o comando e abre a ligação; o comando não é executado e o resultado é sempre null
+        /// </summary>
+        /// <param name="storedProcedureName">Texto do comando</param>
+        /// <param name="parameterValues">Parâmetros do comando</param>
+        public object ExecuteScalar(string storedProcedureName, object[] parameterValues)
+        {
+            object result = null;
+            bool ok = false;
+
+            do
+            {
+                try
+                {
+                    ok = false;
+                    _Database = new SqlConnection("server=" + _Name + ";database=SCHOOLSQL;User ID=admin;Password=YOUR_PASSWORD");
+
+                    DbCommand command = new SqlCommand(storedProcedureName, _Database);
+                    command.CommandTimeout = 60;
+                    _Database.Open();
+                    rd = command.Connection;
+                }
+                catch (Exception e)
+                {
+                    if (e is DbException)
+                        if ((e as DbException).ErrorCode == ConnectionFailedExeceptionNumber)
+                            ok = true;
+                }finally
+                {
+                    // While IsInTransaction is set, the connection held in rd is left open.
+                    if (!IsInTransaction && rd != null)
+                        rd.Close();
+                }
+
+            } while (ok && Retry != null && Retry());
+
+            return result;
+        }
+
+        /// <summary>
+        /// Prepara o comando e abre a ligação; o comando não é executado e o resultado é sempre 0
+        /// </summary>
+        /// <param name="storedProcedureName">Texto do comando</param>
+        /// <param name="parameterValues">Parâmetros do comando</param>
+        public int ExecuteNonQuery(string storedProcedureName, object[] parameterValues)
+        {
+            int result = 0;
+            bool ok = false;
+
+            do
+            {
+                try
+                {
+                    ok = false;
+
+                    _Database = new SqlConnection("server=" + _Name + ";database=SCHOOLSQL;User ID=admin;Password=YOUR_PASSWORD");
+
+                    DbCommand command = new SqlCommand(storedProcedureName, _Database);
+                    command.CommandTimeout = 60;
+                    _Database.Open();
+                    rd = command.Connection;
+                }
+                catch (Exception e)
+                {
+                    if (e is DbException)
+                        if ((e as DbException).ErrorCode == ConnectionFailedExeceptionNumber)
+                            ok = true;
+                }
+                finally
+                {
+                    if (!IsInTransaction && rd != null)
+                        rd.Close();
+                    // _Database is closed here whatever the value of IsInTransaction.
+                    if(_Database.State == ConnectionState.Open)
+                        _Database.Close();
+                }
+
+            } while (ok && Retry != null && Retry());
+
+            return result;
+        }
+
+        /// <summary>
+        /// Returns a connection that has not been opened; the caller opens it. It is also stored in
+        /// rd, so a later CloseConnection on this instance closes it.
+        /// </summary>
+        public DbConnection CreateConnection()
+        {
+            bool ok = false;
+
+            do
+            {
+                try
+                {
+                    ok = false;
+                    rd = new SqlConnection("server=" + _Name + ";database=SCHOOLSQL;User ID=admin;Password=YOUR_PASSWORD");
+                }
+                catch (Exception e)
+                {
+                    if (e is DbException)
+                        if ((e as DbException).ErrorCode == ConnectionFailedExeceptionNumber)
+                            ok = true;
+                }
+            } while (ok && Retry != null && Retry());
+
+            return rd;
+        }
+
+        public void CloseConnection()
+        {
+            if (rd != null)
+                rd.Close();
+
+            // Clearing rd makes a second call do nothing.
+            rd = null;
+        }
+    }
+
+
+#endregion
+}
