@@ -105,7 +105,7 @@ namespace QuabeLor.SIGEv2
         /// </summary>
         /// <param name="storedProcedureName">Texto do comando</param>
         /// <param name="parameterValues">Parâmetros do comando</param>
-        public object ExecuteScalar(string storedProcedureName, object[] parameterValues)
+        public object ExecuteScalar(string storedProcedureName, object[] parameterValues = null)
         {
             object result = null;
             bool ok = false;
@@ -144,7 +144,7 @@ namespace QuabeLor.SIGEv2
         /// </summary>
         /// <param name="storedProcedureName">Texto do comando</param>
         /// <param name="parameterValues">Parâmetros do comando</param>
-        public int ExecuteNonQuery(string storedProcedureName, object[] parameterValues)
+        public int ExecuteNonQuery(string storedProcedureName, object[] parameterValues = null)
         {
             int result = 0;
             bool ok = false;

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using QuabeLor.SIGEv2.EntityLists;
 using QuabeLor.SIGEv2.Entitys;
-using QuabeLor;
 
 namespace QuabeLor.SIGEv2.BusinessLayer
 {

@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using QuabeLor.SIGEv2.EntityLists;
 using QuabeLor.SIGEv2.Entitys;
-using QuabeLor;
 
 namespace QuabeLor.SIGEv2.BusinessLayer
 {

@@ -3,8 +3,6 @@ using System.Text;
 using QuabeLor.SIGEv2.BusinessLayer;
 using QuabeLor.SIGEv2.Entitys;
 using System.Data;
-using QuabeLor.Meta;
-using QuabeLor.SIGE_DALs;
 
 namespace QuabeLor.SIGEv2.EntityLists
 {

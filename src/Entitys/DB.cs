@@ -1,5 +1,4 @@
 using QuabeLor.SIGEv2.EntityLists;
-using QuabeLor;
 
 namespace QuabeLor.SIGEv2.Entitys
 {

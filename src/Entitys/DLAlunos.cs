@@ -1,8 +1,5 @@
 using System;
 using System.Data.Common;
-using QuabeLor;
-using QuabeLor.SIGE;
-using BusinessLayer;
 
 namespace QuabeLor.SIGEv2.Entitys {
 	/// <summary>

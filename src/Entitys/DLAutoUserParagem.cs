@@ -1,7 +1,4 @@
 using System.Data.Common;
-using QuabeLor;
-using QuabeLor.SIGE;
-using BusinessLayer;
 
 namespace QuabeLor.SIGEv2.Entitys {
 	/// <summary>

@@ -1,14 +1,7 @@
 using System.Data.SqlClient;
 using System.Data.OleDb;
 
-using QuabeLor.ObjectQuery;
-using QuabeLor.Reflection;
-using QuabeLor.SIGEv2.DataLayers;
 using QuabeLor.SIGEv2.Entitys;
-using QuabeLor.Strings;
-using QuabeLor.FileIO;
-using QuabeLor.XML;
-using QuabeLor;
 
 namespace QuabeLor.SIGEv2.Entitys
 {

@@ -1,13 +1,5 @@
 using System;
 using System.Windows.Forms;
-using QuabeLor.Data;
-using QuabeLor.Locations;
-using QuabeLor.PrinterCommands;
-using QuabeLor.Reporting;
-using QuabeLor.Strings;
-using QuabeLor.Win32;
-using QuabeLor.Windows.Forms;
-using QuabeLor.Xml;
 
 namespace QuabeLor.SIGEv2.Entitys
 {

@@ -1,15 +1,8 @@
 using System;
 
-using QuabeLor.FileIO;
-using QuabeLor.DevExpForms;
-using QuabeLor.Forms;
-using QuabeLor.LogicLayer;
 using System.Windows.Forms;
 
-using QuabeLor.MData;
 using QuabeLor.SIGEv2.Entitys;
-using DevExpress.XtraEditors;
-using QuabeLor.Strings;
 
 
 

@@ -1,12 +1,6 @@
 using System;
 
-using QuabeLor.FileIO;
-using QuabeLor.DevExpForms;
-using QuabeLor.Forms;
-using QuabeLor.LogicLayer;
-using QuabeLor.MData;
 using QuabeLor.SIGEv2.Entitys;
-using QuabeLor.Strings;
 
 namespace QuabeLor.SIGEv2.Entitys
 {

@@ -1,7 +1,5 @@
 using System;
 
-using QuabeLor.Lib;
-using QuabeLor.Data;
 
 using QuabeLor.SIGEv2.Entitys;
 

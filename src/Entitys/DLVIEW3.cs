@@ -1,4 +1,3 @@
-using QuabeLor.SIGEv2.DataLayer;
 using SIGE2DL.DataLayer;
 
 namespace QuabeLor.SIGEv2.Entitys

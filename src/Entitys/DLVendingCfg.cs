@@ -1,5 +1,3 @@
-using QuabeLor.Lib;
-using QuabeLor.Data;
 
 using QuabeLor.SIGEv2.Entitys;
 

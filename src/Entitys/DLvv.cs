@@ -1,5 +1,4 @@
 using System;
-using QuabeLor.SIGEv2.DataLayer;
 using SIGE2DL.DataLayer;
 
 namespace QuabeLor.SIGEv2.Entitys

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using QuabeLor;
 using QuabeLor.SIGEv2.BusinessLayer;
 using QuabeLor.Utils;

@@ -193,7 +193,18 @@ namespace SIGE2DL
         {
             // This runs on the BackGround thread and can take several seconds while servers answer
             // the network broadcast.
-            tbl = System.Data.Sql.SqlDataSourceEnumerator.Instance.GetDataSources();
+            try
+            {
+                tbl = System.Data.Sql.SqlDataSourceEnumerator.Instance.GetDataSources();
+            }
+            catch (NotImplementedException)
+            {
+                // Mono has no server enumeration: the combo is bound to an empty list, as after a
+                // scan that found nothing, and still takes a typed name.
+                tbl = new DataTable();
+                tbl.Columns.Add("ServerName");
+                tbl.Columns.Add("InstanceName");
+            }
             tbl.Columns.Add("ServerAndInstace");
             for (int k = 0; k < tbl.Rows.Count; k++)
             {
