@@ -101,7 +101,7 @@ namespace QuabeLor.SIGEv2
         }
 
         /// <summary>
-        /// Prepara o comando e abre a ligação; o comando não é executado e o resultado é sempre null
+        /// Executa um comando e retorna o primeiro valor do resultado
         /// </summary>
         /// <param name="storedProcedureName">Texto do comando</param>
         /// <param name="parameterValues">Parâmetros do comando</param>
@@ -121,6 +121,7 @@ namespace QuabeLor.SIGEv2
                     command.CommandTimeout = 60;
                     _Database.Open();
                     rd = command.Connection;
+                    result = command.ExecuteScalar();
                 }
                 catch (Exception e)
                 {
@@ -140,7 +141,7 @@ namespace QuabeLor.SIGEv2
         }
 
         /// <summary>
-        /// Prepara o comando e abre a ligação; o comando não é executado e o resultado é sempre 0
+        /// Executa um comando e retorna o número de registos afetados
         /// </summary>
         /// <param name="storedProcedureName">Texto do comando</param>
         /// <param name="parameterValues">Parâmetros do comando</param>
@@ -161,6 +162,7 @@ namespace QuabeLor.SIGEv2
                     command.CommandTimeout = 60;
                     _Database.Open();
                     rd = command.Connection;
+                    result = command.ExecuteNonQuery();
                 }
                 catch (Exception e)
                 {

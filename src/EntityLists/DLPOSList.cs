@@ -40,16 +40,16 @@ namespace QuabeLor.SIGEv2.EntityLists
 		
 		/// <summary>
 		/// Loads only the rows whose Pagina equals PaginaID; for example, 3 gives "WHERE Pagina =
-		/// 3". The two empty literals and the constant 0 keep the six-column shape that
-		/// SelectRowAll reads, so every row has blank colours and PosID 0.
+		/// 3". The two empty literals and the constant 0 in the ID column keep the six-column shape
+		/// that SelectRowAll reads, so DISTINCT gives one row per terminal and product.
 		/// </summary>
 		public void SelectAllDistinct(Int64 PaginaID)
 		{
 			
 			object[] parameters = new object[0];
 			System.Data.IDataReader dataReader = db.ExecuteReader("SELECT DISTINCT " +
-				" POS.ID, '', '', " +
-				"POS.Pagina, cast(0 as int) as POSID, POS.ProdutoID FROM POS WHERE Pagina = " + PaginaID.ToString(), parameters);
+				" cast(0 as int) as ID, '', '', " +
+				"POS.Pagina, POS.PosID, POS.ProdutoID FROM POS WHERE Pagina = " + PaginaID.ToString(), parameters);
 			
 			Clear();
 			

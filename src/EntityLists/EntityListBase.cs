@@ -8,6 +8,11 @@ using System.Data.Common;
 
 namespace QuabeLor.SIGEv2.EntityLists
 {
+    static class EntityListCache
+    {
+        internal static readonly Dictionary<Type, SIGE2DL.DataLayer.IEntityListBase> ListCache = new Dictionary<Type, SIGE2DL.DataLayer.IEntityListBase>();
+    }
+
     //  --------------------------------------------------------
     //  EntityListBase
     /// <summary>
@@ -68,9 +73,10 @@ namespace QuabeLor.SIGEv2.EntityLists
 
         /// <summary>
         /// Keyed by the closed type EntityListBase&lt;T&gt;, giving one cached list per entity
-        /// type, shared by all instances whatever their DB.
+        /// type, shared by all instances whatever their DB. Every T refers to the one dictionary
+        /// of EntityListCache, so ClearCache on any T empties the cache of all entity types.
         /// </summary>
-        private static Dictionary<Type, SIGE2DL.DataLayer.IEntityListBase> ListCache = new Dictionary<Type, SIGE2DL.DataLayer.IEntityListBase>();
+        private static Dictionary<Type, SIGE2DL.DataLayer.IEntityListBase> ListCache = EntityListCache.ListCache;
 
         public virtual void Add(object[] Parametros)
         {

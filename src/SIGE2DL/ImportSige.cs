@@ -145,6 +145,7 @@ namespace SIGE2DL
             {
                 Report(QuabeLor.Strings.MioResources.Inicio_da_importacao);
                
+                QuabeLor.SIGEv2.Shared.Name = ServerN;
                 utl = new UtilizadoresList();            
                 utl.SelectRowAllCached();
                 
@@ -161,7 +162,6 @@ namespace SIGE2DL
 
                 QuabeLor.Business.Utilizadores.Utilizador.InitList();
 
-                QuabeLor.SIGEv2.Shared.Name = ServerN;
                 // The default user groups must exist before users are imported, because AddToGroup
                 // and GetEscalao use them.
                 AddDefaultGroups();
@@ -629,9 +629,9 @@ namespace SIGE2DL
         {
             QuabeLor.SIGEv2.BusinessLayer.RefeicaoList rl = new RefeicaoList();
             rl.GetMarcacoesParaFrente();
-            // The date is wrapped in commas because it is pasted into the VALUES list between UID
-            // and the type.
-            string Data = "," + QuabeLor.Sige3.Business.Sige3AppBase.Now.ToString("yyyyMMdd") + ",";
+            // The date is quoted and wrapped in commas because it is pasted into the VALUES list
+            // between UID and the type.
+            string Data = ",'" + QuabeLor.Sige3.Business.Sige3AppBase.Now.ToString("yyyyMMdd") + "',";
             count = 0;
             foreach (QuabeLor.SIGEv2.BusinessLayer.Refeicao r in rl)
             {
@@ -646,14 +646,14 @@ namespace SIGE2DL
                     // The balance is read before the change so the receipt records the balance as
                     // it was.
                     decimal SaldoAnt = (decimal)rl.db.ExecuteScalar("SELECT Saldo from Cartao where UID=" + r.Uid.ToString());
-                    rl.db.ExecuteNonQuery("UPDATE Refeicao set Anulada=1 where RefeicaoID= " + r.ReciboID.ToString());
+                    rl.db.ExecuteNonQuery("UPDATE Refeicao set Anulada=1 where RefeicaoID= " + r.RefeicaoId.ToString());
                     // Amounts are formatted with the invariant culture so the decimal separator is
                     // always a dot in the SQL text. For example, a price of 2.5 is written as
                     // -2.50.
                     rl.db.ExecuteNonQuery("INSERT INTO Recibo (POSID,Valor,UID,Data,Tipo,SaldoAnt,Retorno,ReciboDev)\r\n" +
                         "                                               VALUES (0," + (-r.Preco).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + "," + r.Uid.ToString() + Data + "'R'," + SaldoAnt.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ",0,0)");
-                    // The balance update is skipped for free meals.
-                    if (r.Preco != 0) rl.db.ExecuteNonQuery("Update Cartao set Saldo= Saldo-" + r.Preco.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + " WHERE UID=" + r.Uid.ToString());
+                    // The card is credited with the price; the update is skipped for free meals.
+                    if (r.Preco != 0) rl.db.ExecuteNonQuery("Update Cartao set Saldo= Saldo+" + r.Preco.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + " WHERE UID=" + r.Uid.ToString());
                     QuabeLor.SIGEv2.Shared.Commit();
                 }
                 catch (Exception s)
