@@ -113,7 +113,7 @@ CREATE TABLE [AutoSystems] (
 CREATE TABLE [AutoUserParagem] (
     [Indice] int NOT NULL DEFAULT 0,
     [ParagemID] int NOT NULL DEFAULT 0,
-    [UId] money NOT NULL DEFAULT 0
+    [UId] decimal(18,0) NOT NULL DEFAULT 0
 );
 CREATE TABLE [AutoVoltas] (
     [Designacao] nvarchar(255) NOT NULL DEFAULT '',
@@ -179,7 +179,7 @@ CREATE TABLE [DadosEscola] (
 CREATE TABLE [Defs] (
     [Nivel] tinyint NULL,
     [Tipo] nvarchar(4000) NOT NULL DEFAULT '',
-    [Uid] money NULL,
+    [Uid] decimal(18,0) NULL,
     [Valor] nvarchar(255) NULL
 );
 CREATE TABLE [Destinatarios] (
@@ -468,7 +468,7 @@ CREATE TABLE [PedidoCartoes] (
     [Recebido] bit NOT NULL DEFAULT 0,
     [TipoU] nvarchar(4000) NOT NULL DEFAULT '',
     [Turma] nvarchar(255) NOT NULL DEFAULT '',
-    [UID] money NOT NULL DEFAULT 0
+    [UID] decimal(18,0) NOT NULL DEFAULT 0
 );
 CREATE TABLE [PeriodosRef] (
     [deleted] bit NOT NULL DEFAULT 0,
@@ -589,7 +589,7 @@ CREATE TABLE [ProdEntrada] (
     [FuncID] int NOT NULL DEFAULT 0,
     [IvaVal] int NOT NULL DEFAULT 0,
     [MovID] int NOT NULL DEFAULT 0,
-    [PrecoUnid] money NOT NULL DEFAULT 0,
+    [PrecoUnid] decimal(18,0) NOT NULL DEFAULT 0,
     [ProdID] int NOT NULL DEFAULT 0,
     [Quant] int NOT NULL DEFAULT 0,
     [QuantAnt] int NOT NULL DEFAULT 0,
@@ -858,7 +858,7 @@ CREATE TABLE [ServidorVendasLOG] (
     [Descricao] nvarchar(255) NOT NULL DEFAULT '',
     [Erro] int NOT NULL DEFAULT 0,
     [IP] nvarchar(255) NOT NULL DEFAULT '',
-    [LogVendasID] money NOT NULL DEFAULT 0
+    [LogVendasID] decimal(18,0) NOT NULL DEFAULT 0
 );
 CREATE TABLE [SMSAutoCod] (
     [AutoSMSTypeID] int NOT NULL DEFAULT 0,
@@ -991,7 +991,7 @@ CREATE TABLE [TRUNCATURA_Utilizadores] (
     [TipoU] nvarchar(255) NULL,
     [TR2000] bit NOT NULL DEFAULT 0,
     [TurnoAlm] int NOT NULL DEFAULT 0,
-    [UId] money NOT NULL DEFAULT 0,
+    [UId] decimal(18,0) NOT NULL DEFAULT 0,
     [ValidadeBI] datetime NULL,
     [ValidadePasse] datetime NOT NULL DEFAULT (getdate())
 );
@@ -1055,7 +1055,7 @@ CREATE TABLE [Utilizadores] (
     [TipoU] nvarchar(255) NULL,
     [TR2000] bit NOT NULL DEFAULT 0,
     [TurnoAlm] int NULL,
-    [UId] money NOT NULL DEFAULT 0,
+    [UId] decimal(18,0) NOT NULL DEFAULT 0,
     [ValidadeBI] datetime NULL,
     [ValidadePasse] datetime NOT NULL DEFAULT (getdate())
 );
@@ -1152,6 +1152,6 @@ CREATE TABLE [vv] (
     [SubsAlternativo] int NULL,
     [ter] bit NOT NULL DEFAULT 0,
     [TipoU] nvarchar(255) NULL,
-    [UId] money NOT NULL DEFAULT 0,
+    [UId] decimal(18,0) NOT NULL DEFAULT 0,
     [ValidadeBI] datetime NULL
 );

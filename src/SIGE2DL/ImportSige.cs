@@ -377,12 +377,12 @@ namespace SIGE2DL
             if (u != null)
             {
                 var uc = u.GetForcedConta(ContaTipos.ContaCorrente, false);
-                if (rec.Valor >= 100) lastDocuments.GetByUtilizadorContaValorTipo(uc.ID, rec.Valor, (int)TiposDocumento.factura);
+                if (-rec.Valor > 100) lastDocuments.GetByUtilizadorContaValorTipo(uc.ID, rec.Valor, (int)TiposDocumento.factura);
                 else lastDocuments.GetByUtilizadorContaValorTipo(uc.ID, rec.Valor, (int)TiposDocumento.factura_simplificada);
             }
             else
             {
-                if (rec.Valor >= 100) lastDocuments.GetByTerceiroValorTipo(QuabeLor.Business.MioApplication.SIGE.Params.ClientePublico.ID, rec.Valor, (int)TiposDocumento.factura);
+                if (-rec.Valor > 100) lastDocuments.GetByTerceiroValorTipo(QuabeLor.Business.MioApplication.SIGE.Params.ClientePublico.ID, rec.Valor, (int)TiposDocumento.factura);
                 else lastDocuments.GetByTerceiroValorTipo(QuabeLor.Business.MioApplication.SIGE.Params.ClientePublico.ID, rec.Valor, (int)TiposDocumento.factura_simplificada);
             }
             // Invoices already reversed earlier in this run are excluded, so two refunds of the
@@ -1147,7 +1147,7 @@ namespace SIGE2DL
             pp.Venda = venda;
             pp.VendaDev = venda;
             pp.ContaTipos = ContaTipos.ContaCorrente;
-            pp.VendaIva = PlanoList.GetForcedCodigo(QuabeLor.Sige3.Business.Sige3AppBase.Database, "24331", QuabeLor.Strings.MioResources.Iva_liquidado_op_gerais, PlanoTipos.Venda);
+            pp.VendaIva = PlanoList.GetForcedCodigo(QuabeLor.Sige3.Business.Sige3AppBase.Database, "24331", QuabeLor.Strings.MioResources.Iva_liquidado_op_gerais, PlanoTipos.Iva);
             pp.Custo = PlanoList.GetForcedCodigo(QuabeLor.Sige3.Business.Sige3AppBase.Database, "612", QuabeLor.Strings.MioResources.Custo_das_mercadorias_vendidas, PlanoTipos.Outros);
             pp.Insert();
             return pp;
@@ -1399,9 +1399,10 @@ namespace SIGE2DL
                         ImportUserTurma(user, u2);
                         user.Update();
                     }
-                    // Support items are copied only if the user has none yet, so a repeated run
-                    // does not add them twice. Products missing from the new system are left out.
-                    if (user.GetArtigosApoio().GetUtilizadorArtigosApoioListByUtilizador().Count == 0)
+                    // Support items are copied only with that option and only if the user has none
+                    // yet, so a repeated run does not add them twice. Products missing from the new
+                    // system are left out.
+                    if (_ArtigosApoio && user.GetArtigosApoio().GetUtilizadorArtigosApoioListByUtilizador().Count == 0)
                     {
                         foreach(var ut2 in ut.ProdutosApoio)
                         {

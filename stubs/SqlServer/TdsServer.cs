@@ -303,7 +303,7 @@ namespace SqlServerStandIn
         /// <summary>The TDS type a result column goes back with, from its declared SQL Server type.</summary>
         class TdsType
         {
-            public byte Code, Length;
+            public byte Code, Length, Scale;
 
             public static TdsType Of(string declared, List<object[]> rows, int i)
             {
@@ -319,7 +319,9 @@ namespace SqlServerStandIn
                 if (d == "tinyint") return new TdsType { Code = 0x26, Length = 1 };
                 if (d == "bigint") return new TdsType { Code = 0x26, Length = 8 };
                 if (d == "bit" || d == "boolean") return new TdsType { Code = 0x68, Length = 1 };
-                if (d == "money" || d.StartsWith("decimal") || d.StartsWith("numeric")) return new TdsType { Code = 0x6E, Length = 8 };
+                if (d.StartsWith("decimal") || d.StartsWith("numeric"))
+                    return new TdsType { Code = 0x6A, Length = 9, Scale = (byte)(d.Contains(",") ? int.Parse(d.Split(',')[1].TrimEnd(')')) : 0) };
+                if (d == "money") return new TdsType { Code = 0x6E, Length = 8 };
                 if (d == "float" || d == "real" || d == "double") return new TdsType { Code = 0x6D, Length = 8 };
                 if (d == "datetime" || d == "date") return new TdsType { Code = 0x6F, Length = 8 };
                 if (d == "image" || d == "blob" || d.StartsWith("varbinary")) return new TdsType { Code = 0xA5 };
@@ -359,6 +361,7 @@ namespace SqlServerStandIn
                 {
                     Raw(new byte[] { 0, 0, 0, 0, 0x01, 0x00, types[i].Code });
                     if (types[i].Code == 0xE7 || types[i].Code == 0xA5) U16(8000); else m.WriteByte(types[i].Length);
+                    if (types[i].Code == 0x6A) { m.WriteByte(18); m.WriteByte(types[i].Scale); }
                     if (types[i].Code == 0xE7) Raw(Collation);
                     Raw(Chars(r.GetName(i)));
                 }
@@ -394,6 +397,11 @@ namespace SqlServerStandIn
                             long money = (long)decimal.Round(Convert.ToDecimal(v, CultureInfo.InvariantCulture) * 10000m);
                             Raw(BitConverter.GetBytes((int)(money >> 32)));
                             Raw(BitConverter.GetBytes((int)money));
+                            break;
+                        case 0x6A:
+                            var d = decimal.Round(Convert.ToDecimal(v, CultureInfo.InvariantCulture) * (decimal)Math.Pow(10, t.Scale));
+                            m.WriteByte((byte)(d < 0 ? 0 : 1));
+                            Raw(BitConverter.GetBytes((ulong)Math.Abs(d)));
                             break;
                         case 0x6F:
                             var dt = v is DateTime ? (DateTime)v : DateTime.Parse(Convert.ToString(v, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);

@@ -59,6 +59,7 @@ namespace SIGE2DL.Tests
                 case "int": case "smallint": case "tinyint": case "bigint": return 7;
                 case "bit": return true;
                 case "money": return 2.5m;
+                case "decimal": return 7m;
                 case "float": return 1.25;
                 case "datetime": return new DateTime(2026, 3, 4);
                 case "image": return (byte)9;
@@ -69,7 +70,7 @@ namespace SIGE2DL.Tests
         static string Literal(object v)
         {
             if (v is bool) return "1";
-            if (v is decimal) return "2.5";
+            if (v is decimal) return ((decimal)v).ToString(System.Globalization.CultureInfo.InvariantCulture);
             if (v is double) return "1.25";
             if (v is DateTime) return "'20260304'";
             if (v is byte) return "X'09'";

@@ -30,3 +30,32 @@ namespace SIGE2DL.Tests
         }
     }
 }
+
+namespace SIGE2DL.Tests
+{
+    /// <summary>Closes each modal box that opens on this thread, as a person would, and keeps its caption and message.</summary>
+    sealed class Boxes : IDisposable
+    {
+        readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+        public readonly System.Collections.Generic.List<string> Shown = new System.Collections.Generic.List<string>();
+
+        public Boxes(DialogResult answer = DialogResult.OK)
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.Modal && !(f is frmImportSige))
+                    {
+                        var msg = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        Shown.Add(msg == null ? f.Text : (string)msg.GetValue(f));
+                        f.DialogResult = answer;
+                        f.Close();
+                        break;
+                    }
+            };
+            timer.Start();
+        }
+
+        public void Dispose() { timer.Dispose(); }
+    }
+}
