@@ -179,6 +179,7 @@ namespace SIGE2DL
             chkAlunos.CheckedChanged += chk_CheckedChanged;
             chkProfessores.CheckedChanged += chk_CheckedChanged;
             chkFuncionarios.CheckedChanged += chk_CheckedChanged;
+            chkVisitantes.CheckedChanged += chk_CheckedChanged;
             chkProdutos.CheckedChanged += chk_CheckedChanged;
             chkProdutos.CheckedChanged += chkProdutos_CheckedChanged;
             chkUtilizadores.CheckedChanged += chkUtilizadores_CheckedChanged;

@@ -39,8 +39,9 @@ namespace SIGE2DL.Tests
         readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
         public readonly System.Collections.Generic.List<string> Shown = new System.Collections.Generic.List<string>();
 
-        public Boxes(DialogResult answer = DialogResult.OK)
+        public Boxes(params DialogResult[] answers)
         {
+            if (answers.Length == 0) answers = new[] { DialogResult.OK };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms)
@@ -48,7 +49,7 @@ namespace SIGE2DL.Tests
                     {
                         var msg = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         Shown.Add(msg == null ? f.Text : (string)msg.GetValue(f));
-                        f.DialogResult = answer;
+                        f.DialogResult = answers[Math.Min(Shown.Count - 1, answers.Length - 1)];
                         f.Close();
                         break;
                     }
