@@ -89,10 +89,9 @@ namespace QuabeLor.Forms.NewForms
     public class GifBox : PictureBox
     {
         public GifBox(IContainer container) { if (container != null) container.Add(this); }
-        public Image Gif { get { return Image; } set { Image = value; } }
-        public bool Running { get; private set; }
-        public void Run() { Running = true; }
-        public void Stop() { Running = false; }
+        public Image Gif { get; set; }
+        public void Run() { Image = Gif; }
+        public void Stop() { Image = null; }
     }
 }
 
@@ -152,7 +151,6 @@ namespace QuabeLor.Forms.Wizard
         public bool BackEnabled { get { return BtBack.Enabled; } set { BtBack.Enabled = value; } }
         public bool CancelEnabled { get { return BtCancel.Enabled; } set { BtCancel.Enabled = value; } }
         public int PageIndex { get { return index; } }
-        public MioWizardPage CurrentPage { get { return index < 0 ? null : Pages[index]; } }
 
         public MioWizard()
         {

@@ -280,8 +280,7 @@ namespace QuabeLor.Business.Documentos.Extornos
 {
     public class ExtornoResult : Result
     {
-        public Documento NotaCredito;
-        public static ExtornoResult From(Result r, Documento nc) { return new ExtornoResult { Ok = r.Ok, Message = r.Message, NotaCredito = nc }; }
+        public static ExtornoResult From(Result r) { return new ExtornoResult { Ok = r.Ok, Message = r.Message }; }
     }
 
     public static class DocExtorno
@@ -296,7 +295,7 @@ namespace QuabeLor.Business.Documentos.Extornos
             };
             nc.Fill(serie, data);
             nc.Linhas.AddRange(doc.Linhas);
-            return ExtornoResult.From(nc.InsertAndIntegrateSemIntegrarStock(true), nc);
+            return ExtornoResult.From(nc.InsertAndIntegrateSemIntegrarStock(true));
         }
 
     }

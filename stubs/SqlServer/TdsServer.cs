@@ -97,7 +97,7 @@ namespace SqlServerStandIn
                             case SqlBatch: Send(stream, Batch(db, Encoding.Unicode.GetString(payload, Headers(payload), payload.Length - Headers(payload)))); break;
                             case TransactionManager: Send(stream, Transaction(db, ref tx, payload)); break;
                             case Attention: Send(stream, Done(0x20, 0, 0)); break;
-                            default: Send(stream, Error("Unsupported request " + type, 0)); break;
+                            default: Send(stream, Error("Unsupported request " + type)); break;
                         }
                     }
                     if (tx != null) tx.Rollback();
@@ -204,7 +204,7 @@ namespace SqlServerStandIn
                 switch (kind)
                 {
                     case 5: // begin
-                        if (tx != null) return Error("A transaction is already open", 0);
+                        if (tx != null) return Error("A transaction is already open");
                         // Deferred, as on SQL Server: an open transaction locks nothing until it writes.
                         tx = db.BeginTransaction(true);
                         w.EnvChange(8, VarByte(descriptor), VarByte(new byte[0]));
@@ -215,10 +215,10 @@ namespace SqlServerStandIn
                         w.EnvChange(kind == 7 ? 9 : 10, VarByte(new byte[0]), VarByte(descriptor));
                         break;
                     default:
-                        return Error("Unsupported transaction request " + kind, 0);
+                        return Error("Unsupported transaction request " + kind);
                 }
             }
-            catch (Exception e) { return Error(e.Message, 0); }
+            catch (Exception e) { return Error(e.Message); }
             w.Raw(Done(0, 0, 0));
             return w.ToArray();
         }
@@ -251,11 +251,11 @@ namespace SqlServerStandIn
                     w.Raw(Done(0x10, 0xC3, Math.Max(r.RecordsAffected, 0)));
                 }
             }
-            catch (Exception e) { return Error(e.Message, 0); }
+            catch (Exception e) { return Error(e.Message); }
             return w.ToArray();
         }
 
-        static byte[] Error(string message, int line)
+        static byte[] Error(string message)
         {
             var w = new Tokens();
             var m = new MemoryStream();
@@ -268,7 +268,7 @@ namespace SqlServerStandIn
             var server = Chars("127.0.0.1");
             m.Write(server, 0, server.Length);
             m.WriteByte(0);
-            m.Write(BitConverter.GetBytes(line), 0, 4);
+            m.Write(BitConverter.GetBytes(1), 0, 4);
             w.Token(0xAA, m.ToArray());
             w.Raw(Done(0x02, 0, 0));
             return w.ToArray();
