@@ -13,6 +13,7 @@ namespace QuabeLor.SIGEv2
 
         static DbConnection Connection;
         static DbTransaction _LocalTransaction;
+        static MioDatabase.RetryDelegate _Retry;
 
         /// <summary>
         /// Each read builds a new MioDatabase from Name; no instance is kept between reads.
@@ -35,24 +36,27 @@ namespace QuabeLor.SIGEv2
         public static bool IsInTransaction { get { return _LocalTransaction != null; } }
 
         /// <summary>
-        /// The server comes only from _Name, so Name must be set before any list is built.
+        /// The server comes only from _Name, so Name must be set before any list is built. The
+        /// handler given to SetRetryDelegate is attached to every new instance.
         /// </summary>
         internal static MioDatabase GetDataBase(DB db)
         {
-            return new MioDatabase(_Name);
+            MioDatabase database = new MioDatabase(_Name);
+            database.Retry += _Retry;
+            return database;
         }
 
         public static MioDatabase.RetryDelegate SetRetryDelegate
         {
             set
             {
-                MioData.Retry += value;
+                _Retry += value;
             }
         }
 
         /// <summary>
         /// Has no effect when no transaction is active. Otherwise it commits, then closes and drops
-        /// the shared connection.
+        /// the shared connection, if StartTransaction opened one.
         /// </summary>
         public static void Commit()
         {
@@ -61,7 +65,8 @@ namespace QuabeLor.SIGEv2
                 _LocalTransaction.Commit();
                 _LocalTransaction = null;
 
-                Connection.Close(); 
+                if (Connection != null)
+                    Connection.Close(); 
                 Connection = null;
 
                 MioData.IsInTransaction = false;
@@ -75,7 +80,8 @@ namespace QuabeLor.SIGEv2
                 _LocalTransaction.Rollback();
                 _LocalTransaction = null;
 
-                Connection.Close();
+                if (Connection != null)
+                    Connection.Close();
                 Connection = null;
 
                 MioData.IsInTransaction = false;

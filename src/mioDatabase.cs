@@ -54,8 +54,8 @@ namespace QuabeLor.SIGEv2
             IDataReader reader = null;
             bool ok = false;
 
-            // Only an error whose ErrorCode equals ConnectionFailedExeceptionNumber sets ok. Any
-            // other failure leaves the loop at once.
+            // Every SqlException has the ErrorCode ConnectionFailedExeceptionNumber; only a failed or
+            // lost connection (class 20 or above) sets ok. Any other failure leaves the loop at once.
             do
             {
                 try
@@ -72,11 +72,11 @@ namespace QuabeLor.SIGEv2
                         // Each command gets 60 seconds to run, instead of the provider default of
                         // 30.
                         command.CommandTimeout = 60;
-                        // rd keeps this connection so that CloseConnection can close it after the
-                        // caller has closed the reader.
+                        // rd keeps this connection so that CloseConnection can close it; closing the
+                        // reader closes it too.
                         rd = command.Connection;
                         _Database.Open();
-                        reader = command.ExecuteReader();
+                        reader = command.ExecuteReader(CommandBehavior.CloseConnection);
                     }
                 }
                 catch (Exception e)
@@ -92,7 +92,7 @@ namespace QuabeLor.SIGEv2
                     // including failures that will be retried.
                     EventLog.WriteEntry("SIGE2", e.ToString());
                     if (e is DbException)
-                        if ((e as DbException).ErrorCode == ConnectionFailedExeceptionNumber)
+                        if ((e as DbException).ErrorCode == ConnectionFailedExeceptionNumber && e is SqlException && (e as SqlException).Class >= 20)
                             ok = true;
                 }
             } while (ok && Retry != null && Retry());
@@ -126,7 +126,7 @@ namespace QuabeLor.SIGEv2
                 catch (Exception e)
                 {
                     if (e is DbException)
-                        if ((e as DbException).ErrorCode == ConnectionFailedExeceptionNumber)
+                        if ((e as DbException).ErrorCode == ConnectionFailedExeceptionNumber && e is SqlException && (e as SqlException).Class >= 20)
                             ok = true;
                 }finally
                 {
@@ -167,7 +167,7 @@ namespace QuabeLor.SIGEv2
                 catch (Exception e)
                 {
                     if (e is DbException)
-                        if ((e as DbException).ErrorCode == ConnectionFailedExeceptionNumber)
+                        if ((e as DbException).ErrorCode == ConnectionFailedExeceptionNumber && e is SqlException && (e as SqlException).Class >= 20)
                             ok = true;
                 }
                 finally
@@ -202,7 +202,7 @@ namespace QuabeLor.SIGEv2
                 catch (Exception e)
                 {
                     if (e is DbException)
-                        if ((e as DbException).ErrorCode == ConnectionFailedExeceptionNumber)
+                        if ((e as DbException).ErrorCode == ConnectionFailedExeceptionNumber && e is SqlException && (e as SqlException).Class >= 20)
                             ok = true;
                 }
             } while (ok && Retry != null && Retry());

@@ -36,7 +36,7 @@ namespace QuabeLor.SIGEv2.BusinessLayer
         public void SelectAnoAtualOrderByData()
         {
             object[] parameterValues = new object[] { };
-            IDataReader rdr = db.ExecuteReader("SELECT Recibo.[Data], Recibo.DispositivoID, Recibo.FuncID, Recibo.ListZ, Recibo.PosID, Recibo.ReciboDev, Recibo.ReciboID, Recibo.Retorno, Recibo.SaldoAnt, Recibo.SaldoAntSubs, Recibo.Tipo, Recibo.UID, Recibo.Valor, Recibo.ValorSubs FROM Recibo  WHERE Data>'20150101' ORDER By [Data] ASC"
+            IDataReader rdr = db.ExecuteReader("SELECT Recibo.[Data], Recibo.DispositivoID, Recibo.FuncID, Recibo.ListZ, Recibo.PosID, Recibo.ReciboDev, Recibo.ReciboID, Recibo.Retorno, Recibo.SaldoAnt, Recibo.SaldoAntSubs, Recibo.Tipo, Recibo.UID, Recibo.Valor, Recibo.ValorSubs FROM Recibo  WHERE YEAR(Data)=YEAR(getdate()) ORDER By [Data] ASC"
                 , parameterValues);
             this.Clear();
             while (rdr.Read())

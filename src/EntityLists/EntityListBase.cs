@@ -25,7 +25,8 @@ namespace QuabeLor.SIGEv2.EntityLists
         
         public static void ClearCache()
         {
-            ListCache.Clear();
+            lock (ListCache)
+                ListCache.Clear();
         }
         public DB _Database = null;
         private object Key = new object();
@@ -91,12 +92,13 @@ namespace QuabeLor.SIGEv2.EntityLists
         }
 
         /// <summary>
-        /// The first call loads from the database and caches this very list. Later calls copy its
-        /// items, so every copy shares the same entity objects. ClearCache forces a reload.
+        /// The first call loads from the database and caches a copy of this list. Later calls copy
+        /// its items, so every copy shares the same entity objects. ClearCache forces a reload. The
+        /// cache is locked while it is read or filled, whatever the instance.
         /// </summary>
         public void SelectRowAllCached()
         {
-            lock (Key)
+            lock (ListCache)
             {
                 if (ListCache.ContainsKey(typeof(EntityListBase<T>)))
                 {
@@ -111,7 +113,9 @@ namespace QuabeLor.SIGEv2.EntityLists
                 else
                 {
                     SelectRowAll();
-                    ListCache.Add(typeof(EntityListBase<T>), this);
+                    EntityListBase<T> list = (EntityListBase<T>)Activator.CreateInstance(GetType());
+                    list.AddRange(this);
+                    ListCache.Add(typeof(EntityListBase<T>), list);
                 }
             }
         }

@@ -405,11 +405,16 @@ namespace SIGE2DL
             else
             {
                 var doc = new Documento(QuabeLor.Sige3.Business.Sige3AppBase.Database);                
-                doc.FillUtilizador(this.serieNotaCredito, rec.Data, u.Conta);
+                // With no user, the note is issued to the public customer, as the invoice was.
+                if (u == null) doc.FillTerceiro(this.serieNotaCredito, rec.Data, QuabeLor.Business.MioApplication.SIGE.Params.ClientePublico);
+                else doc.FillUtilizador(this.serieNotaCredito, rec.Data, u.Conta);
                 doc.ImportacaoSIGE2 = true;
-                doc.Nome = u.Nome;
-                doc.Morada = u.Morada;
-                doc.NIF = u.NContribuinte;
+                if (u != null)
+                {
+                    doc.Nome = u.Nome;
+                    doc.Morada = u.Morada;
+                    doc.NIF = u.NContribuinte;
+                }
                 doc.TipoDocumentoTipo = TiposDocumento.notacredito;
                 doc.refDocumentoExtorno = 0;
                 doc.refCentroCusto =0;
@@ -786,13 +791,17 @@ namespace SIGE2DL
         {
             Report(QuabeLor.Strings.MioResources.Inicio_da_importacao_de_fotos);
 
-            // The handlers are attached to static events on every call and never detached.
+            // The handlers are attached to the static events for this call and detached after it,
+            // so a later import does not run them again.
             QuabeLor.Business.Images.ImagemList.OnImportFolderError += new QuabeLor.Business.Images.ImagemList.ImportFolderError(ImagemList_OnImportFolderError);
             QuabeLor.Business.Images.ImagemList.OnImportFolderProgress += new QuabeLor.Business.Images.ImagemList.ImportFolderProgress(ImagemList_OnImportFolderProgress);
 
             ImportFotosUtilizadores();
 
             ImportFotosProdutos();
+
+            QuabeLor.Business.Images.ImagemList.OnImportFolderError -= new QuabeLor.Business.Images.ImagemList.ImportFolderError(ImagemList_OnImportFolderError);
+            QuabeLor.Business.Images.ImagemList.OnImportFolderProgress -= new QuabeLor.Business.Images.ImagemList.ImportFolderProgress(ImagemList_OnImportFolderProgress);
 
             Report(QuabeLor.Strings.MioResources.Importacao_de_fotos_concluida);
         }
@@ -1288,11 +1297,11 @@ namespace SIGE2DL
         private QuabeLor.Result<QuabeLor.Business.Utilizadores.Utilizador> ImportUser(QuabeLor.SIGEv2.BusinessLayer.Utilizadores ut, bool force = false)
         {
             // Creates or updates one user, matched by source UID, together with groups, class,
-            // support items, card and opening balances. Users with no process number or no name
-            // are skipped as a success with a null value, not as an error.
+            // support items, card and opening balances. A missing source user and users with no
+            // process number or no name are skipped as a success with a null value, not as an error.
             try
             {                
-                if (ut.NProcesso == 0 || (string.IsNullOrEmpty(ut.NomeCompleto) && string.IsNullOrEmpty(ut.Nome))) return Result<QuabeLor.Business.Utilizadores.Utilizador>.NewOk(null);
+                if (ut == null || ut.NProcesso == 0 || (string.IsNullOrEmpty(ut.NomeCompleto) && string.IsNullOrEmpty(ut.Nome))) return Result<QuabeLor.Business.Utilizadores.Utilizador>.NewOk(null);
                 // Students without a class are skipped unless that option is set or force is true.
                 if (ut.IsAluno && !_AlunosSemTurma && !force)
                 {

@@ -117,7 +117,7 @@ namespace SIGE2DL
             if (QuabeLor.Business.MioApplication.SIGE.Params.CaixaSubsidio == null)
             {
                 DialogResult R = QuabeLor.Forms.MsgBox.Go(MsgTipo.Question, QuabeLor.Strings.MioResources.Conta_de_caixa_carregamentos_subs_nao_atribuida + "\r\n" + QuabeLor.Strings.MioResources.Nao_sera_possivel_importar_saldo_contas_subs + "\r\n" + QuabeLor.Strings.MioResources.QuerContinuar, MsgBots.Yes | MsgBots.No);
-                if (R == DialogResult.No) return;
+                if (R == DialogResult.No) { F.Dispose(); return; }
             }
 
             // With either default missing, imported users get no canteen and/or no access rule.
@@ -137,10 +137,11 @@ namespace SIGE2DL
 
 
                 DialogResult R2 = QuabeLor.Forms.MsgBox.Go(MsgTipo.Question, Msg, MsgBots.Ok | MsgBots.Cancel, 50, 100);
-                if (R2 == DialogResult.Cancel) return;
+                if (R2 == DialogResult.Cancel) { F.Dispose(); return; }
             }
 
             F.ShowDialog();
+            F.Dispose();
         }
 
         private void InitMe()
@@ -503,7 +504,7 @@ namespace SIGE2DL
                 IDataReader DR = QuabeLor.SIGEv2.Shared.MioData.ExecuteReader("SELECT * FROM Produto where deleted = 0", new object[0]);
 
                 if (DR == null) return false;
-                QuabeLor.SIGEv2.Shared.MioData.CloseConnection();
+                DR.Close();
 
             }
 

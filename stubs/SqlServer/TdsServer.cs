@@ -61,6 +61,7 @@ namespace SqlServerStandIn
         {
             sql = Regex.Replace(sql, @"\bint\s+IDENTITY\s*\(\s*1\s*,\s*1\s*\)\s+PRIMARY\s+KEY", "INTEGER PRIMARY KEY AUTOINCREMENT", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bgetdate\s*\(\s*\)", "datetime('now','localtime')", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bYEAR\s*\(", "strftime('%Y',", RegexOptions.IgnoreCase);
             return Regex.Replace(sql, @"'(\d{4})(0[1-9]|1[0-2])(0[1-9]|[12]\d|3[01])'", "'$1-$2-$3 00:00:00'");
         }
 

@@ -81,7 +81,7 @@ namespace SIGE2DL.Tests
         [Fact]
         public void ReceiptsOfTheYearComeInDateOrderWithTheirLines()
         {
-            SqlServer.Sample();
+            SqlServer.Sample("INSERT INTO Recibo (ReciboID, [Data], Tipo, UID, Valor) VALUES (10, '20200105', 'V', 1, 1);");
             var recibos = ReciboList.GetAnoAtualOrderByData();
             Assert.Equal(new[] { 2, 3, 4, 5, 6, 7, 8, 9 }, recibos.Select(r => r.ReciboID));
             var linhas = recibos[0].GetLinhas();
@@ -130,21 +130,75 @@ namespace SIGE2DL.Tests
         public void TransactionsCommitAndRollBack()
         {
             SqlServer.Sample();
-            foreach (var commit in new[] { false, true })
+            // 8 and 9 in a transaction StartTransaction opens, 10 and 11 in one it adopts; even ids commit.
+            foreach (var id in new[] { 8, 9, 10, 11 })
             {
                 System.Data.Common.DbTransaction tx = null;
+                if (id > 9)
+                {
+                    var c = Shared.MioData.CreateConnection();
+                    c.Open();
+                    tx = c.BeginTransaction();
+                }
                 Shared.StartTransaction(ref tx);
                 Assert.True(Shared.IsInTransaction);
                 var cmd = tx.Connection.CreateCommand();
                 cmd.Transaction = tx;
-                cmd.CommandText = "INSERT INTO Paginas (TituloID, Descricao) VALUES (" + (commit ? 8 : 9) + ", 'Nova')";
+                cmd.CommandText = "INSERT INTO Paginas (TituloID, Descricao) VALUES (" + id + ", 'Nova')";
                 cmd.ExecuteNonQuery();
-                if (commit) Shared.Commit(); else Shared.Rollback();
+                if (id % 2 == 0) Shared.Commit(); else Shared.Rollback();
                 Assert.False(Shared.IsInTransaction);
             }
             var pl = new PaginasList();
             pl.SelectRowAll();
-            Assert.Equal(new[] { 1, 2, 8 }, pl.Select(p => p.TituloID));
+            Assert.Equal(new[] { 1, 2, 8, 10 }, pl.Select(p => p.TituloID));
+        }
+
+        [Fact]
+        public void CachedLoadsKeepAListOfTheirOwnAndLoadOnceAcrossThreads()
+        {
+            SqlServer.Sample();
+            var first = new PaginasList();
+            first.SelectRowAllCached();
+            first.Clear();
+            var second = new PaginasList();
+            second.SelectRowAllCached();
+            Assert.Equal(new[] { 1, 2 }, second.Select(p => p.TituloID));
+
+            SqlServer.Sample();
+            var lists = new[] { new PaginasList(), new PaginasList() };
+            var start = new System.Threading.Barrier(2);
+            var loads = lists.Select(l => System.Threading.Tasks.Task.Run(() => { start.SignalAndWait(); l.SelectRowAllCached(); })).ToArray();
+            System.Threading.Tasks.Task.WaitAll(loads);
+            Assert.All(lists, l => Assert.Equal(2, l.Count));
+        }
+
+        [Fact]
+        public void DatabaseCallsEndOnSqlErrorsReleaseTheirConnectionAndRetryAsTheHandlerSays()
+        {
+            SqlServer.Sample();
+            var db = Shared.MioData;
+            var reader = db.ExecuteReader("SELECT * FROM Paginas", new object[0]);
+            reader.Close();
+            Assert.Equal(System.Data.ConnectionState.Closed, Ui.Field<System.Data.Common.DbConnection>(db, "rd").State);
+
+            var failing = System.Threading.Tasks.Task.Run(() => db.ExecuteReader("SELECT * FROM SemTabela", new object[0]) == null && db.ExecuteNonQuery("UPDATE SemTabela SET x = 1") == 0);
+            Assert.True(failing.Wait(20000) && failing.Result);
+
+            // A server that is not there: the handler set through Shared ends the retries.
+            var free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            free.Start();
+            var name = Shared.Name;
+            Shared.Name = "127.0.0.1," + ((System.Net.IPEndPoint)free.LocalEndpoint).Port + ";Connect Timeout=2";
+            free.Stop();
+            int tries = 0;
+            Shared.SetRetryDelegate = () => ++tries < 2;
+            var lost = System.Threading.Tasks.Task.Run(() => new PaginasList().db.ExecuteReader("SELECT * FROM Paginas", new object[0]));
+            bool ended = lost.Wait(30000);
+            Shared.Name = name;
+            Assert.True(ended);
+            Assert.Null(lost.Result);
+            Assert.Equal(2, tries);
         }
     }
 }

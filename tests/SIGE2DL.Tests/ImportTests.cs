@@ -139,7 +139,13 @@ namespace SIGE2DL.Tests
         [Fact]
         public void ImportsPhotosByProcessNumberAndProductImage()
         {
+            var earlier = new ImportSige();
+            using (new Boxes())
+                earlier.Import(SqlServer.Server.ServerName, false, true, false, false, false, true, Fotos("produtos"), "", false, false, false, false, false, false, false);
+            int late = 0;
+            earlier.OnNewFoto += (tipo, file, percent) => late++;
             Assert.True(Import(alunos: true, professores: true, produtos: true, fotosProdutos: Fotos("produtos"), fotosUtilizadores: Fotos("utilizadores")));
+            Assert.Equal(0, late);
             var img = All<QuabeLor.Business.Images.Imagem>().ToDictionary(i => i.ID, i => i.Nome);
             Assert.Equal("101.png", img[User("6").refImagem]);
             Assert.Equal("201.png", img[User("3").refImagem]);
@@ -186,6 +192,13 @@ namespace SIGE2DL.Tests
             Assert.Equal(new long[] { 0, 0, d[0].ID, 0, 0, 0, d[4].ID }, d.Select(x => x.refDocumentoExtorno));
             Assert.Equal("RSIGE2", d[1].Linhas.Single().Produto.Codigo);
             Assert.Equal(1, Sige3AppBase.Database.PropertiesProvider.AcertosDeSaldos);
+
+            // A user that is not in SIGE v2 buys and is refunded as the public customer.
+            Assert.True(Import("INSERT INTO Recibo (ReciboID, [Data], Tipo, UID, Valor) VALUES (10, '20260120', 'V', 99, 0.60), (11, '20260121', 'V', 99, -2);"
+                + "INSERT INTO LinhaProduto (LinhaID, ReciboID, ProdutoID, Qtd, ValorUnitario) VALUES (9, 10, 1, 1, 0.60);", produtos: true, documentos: true));
+            var publico = QuabeLor.Business.MioApplication.SIGE.Params.ClientePublico.ID;
+            Assert.Equal(new[] { "fssige2 0.60 0", "ncsige2 2.00 0" }, All<Documento>().Where(x => x.refTerceiro == publico)
+                .Select(x => x.Serie.Codigo + " " + x.Total.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + " " + x.refDocumentoExtorno));
         }
 
         [Fact]

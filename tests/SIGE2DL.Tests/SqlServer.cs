@@ -37,6 +37,8 @@ namespace SIGE2DL.Tests
             foreach (System.Text.RegularExpressions.Match t in System.Text.RegularExpressions.Regex.Matches(schema, @"CREATE TABLE (\[.+?\])"))
                 Server.Run("DELETE FROM " + t.Groups[1].Value);
             Server.Run(File.ReadAllText(Path.Combine(Root, "examples", "ImportHost", "SCHOOLSQL-sample.sql")) + sql);
+            // The sample's receipts of 2026 move into the current year, where the year's receipts are read.
+            Server.Run("UPDATE Recibo SET [Data] = strftime('%Y', 'now', 'localtime') || substr([Data], 5) WHERE [Data] LIKE '2026%'");
             QuabeLor.SIGEv2.Shared.Name = server.ServerName;
             QuabeLor.SIGEv2.EntityLists.EntityListBase<object>.ClearCache();
         }
