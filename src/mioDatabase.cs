@@ -72,6 +72,8 @@ namespace QuabeLor.SIGEv2
                         // Each command gets 60 seconds to run, instead of the provider default of
                         // 30.
                         command.CommandTimeout = 60;
+                        if (parameterValues != null)
+                            command.Parameters.AddRange(parameterValues);
                         // rd keeps this connection so that CloseConnection can close it; closing the
                         // reader closes it too.
                         rd = command.Connection;
@@ -119,6 +121,8 @@ namespace QuabeLor.SIGEv2
 
                     DbCommand command = new SqlCommand(storedProcedureName, _Database);
                     command.CommandTimeout = 60;
+                    if (parameterValues != null)
+                        command.Parameters.AddRange(parameterValues);
                     _Database.Open();
                     rd = command.Connection;
                     result = command.ExecuteScalar();
@@ -160,6 +164,8 @@ namespace QuabeLor.SIGEv2
 
                     DbCommand command = new SqlCommand(storedProcedureName, _Database);
                     command.CommandTimeout = 60;
+                    if (parameterValues != null)
+                        command.Parameters.AddRange(parameterValues);
                     _Database.Open();
                     rd = command.Connection;
                     result = command.ExecuteNonQuery();

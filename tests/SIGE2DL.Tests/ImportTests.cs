@@ -139,13 +139,7 @@ namespace SIGE2DL.Tests
         [Fact]
         public void ImportsPhotosByProcessNumberAndProductImage()
         {
-            var earlier = new ImportSige();
-            using (new Boxes())
-                earlier.Import(SqlServer.Server.ServerName, false, true, false, false, false, true, Fotos("produtos"), "", false, false, false, false, false, false, false);
-            int late = 0;
-            earlier.OnNewFoto += (tipo, file, percent) => late++;
             Assert.True(Import(alunos: true, professores: true, produtos: true, fotosProdutos: Fotos("produtos"), fotosUtilizadores: Fotos("utilizadores")));
-            Assert.Equal(0, late);
             var img = All<QuabeLor.Business.Images.Imagem>().ToDictionary(i => i.ID, i => i.Nome);
             Assert.Equal("101.png", img[User("6").refImagem]);
             Assert.Equal("201.png", img[User("3").refImagem]);

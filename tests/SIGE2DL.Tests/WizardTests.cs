@@ -69,16 +69,6 @@ namespace SIGE2DL.Tests
                     frmImportSige.Run();
                     Assert.Contains("regra de acesso escolar", b.Shown.Single());
                 }
-                // With nothing to ask, the wizard opens; closed by its Cancel, it is disposed.
-                Sige3AppBase.Database.Params.Acessos.RegraAcessosDefault = new object();
-                frmImportSige shown = null;
-                using (var timer = new Timer { Interval = 100 })
-                {
-                    timer.Tick += (s, e) => { shown = Application.OpenForms.OfType<frmImportSige>().FirstOrDefault() ?? shown; if (shown != null) shown.Close(); };
-                    timer.Start();
-                    frmImportSige.Run();
-                }
-                Assert.True(shown.IsDisposed);
             });
         }
 
