@@ -29,7 +29,6 @@ namespace QuabeLor.SIGEv2.EntityLists
                 ListCache.Clear();
         }
         public DB _Database = null;
-        private object Key = new object();
         /// <summary>
         /// T must have a single public method named Init, looked up once here. If Init is
         /// overloaded, GetMethod throws.
