@@ -41,18 +41,18 @@ namespace SIGE2DL
         private QuabeLor.Forms.Common.MioLabel mioLabel4;
         private QuabeLor.Forms.Common.MioSelectFolder FolderImagensProdutos;
         private QuabeLor.Forms.Common.MioSelectFolder FolderImagensUtilizadores;
-        private QuabeLor.Forms.Common.MioLabel lblPathUserFotos;
         private QuabeLor.Forms.Common.MioLabel lblPathProductFotos;
+        private QuabeLor.Forms.Common.MioLabel lblPathUserFotos;
         private QuabeLor.Forms.Containers.MioGroupBox mioGroupBox1;
         private QuabeLor.Forms.Containers.MioGroupBox mioGroupBox2;
         private QuabeLor.Forms.Common.MioCheckBox chkUtilizadores;
         private QuabeLor.Forms.Common.MioCheckBox chkUtilizadoresSemCartao;
         private QuabeLor.Forms.Common.MioCheckBox chkVisitantes;
         private QuabeLor.Forms.NewForms.GifBox gifWait;
-        private QuabeLor.Forms.Common.MioLabel lblSeridores;
+        private QuabeLor.Forms.Common.MioLabel lblServidores;
         private QuabeLor.Forms.Common.MioCheckBox chkRefeicoes;
-        private QuabeLor.Forms.Common.MioCheckBox Paginas;
-        private QuabeLor.Forms.Common.MioCheckBox Operadores;
+        private QuabeLor.Forms.Common.MioCheckBox chkPaginas;
+        private QuabeLor.Forms.Common.MioCheckBox chkOperadores;
         private QuabeLor.Forms.Common.MioCheckBox chkProdutosApoio;
         private QuabeLor.Forms.Common.MioLabel lbImg;
         private QuabeLor.Forms.Common.MioLabel mioLabel5;
@@ -81,12 +81,10 @@ namespace SIGE2DL
             mioWizardHeader1.Description = QuabeLor.Strings.MioResources.ServidorSige + " V2";
             mioWizardPage2.Title = QuabeLor.Strings.MioResources.Opcoes;
             chkProdutosApoio.Text = QuabeLor.Strings.MioResources.Produtos_de_apoio;
-            Paginas.Text = QuabeLor.Strings.MioResources.Importar_paginas_de_produtos;
+            chkPaginas.Text = QuabeLor.Strings.MioResources.Importar_paginas_de_produtos;
             chkProdutos.Text = QuabeLor.Strings.MioResources.Importar_produtos;
-            // This label sits next to the product folder picker, so it gets the product-photo
-            // text; lblPathProductFotos below gets the user-photo text.
-            lblPathUserFotos.Text = QuabeLor.Strings.MioResources.Fotografias_de_produtos_;
-            Operadores.Text = QuabeLor.Strings.MioResources.Importar_operadores;
+            lblPathProductFotos.Text = QuabeLor.Strings.MioResources.Fotografias_de_produtos_;
+            chkOperadores.Text = QuabeLor.Strings.MioResources.Importar_operadores;
             chkRefeicoes.Text = QuabeLor.Strings.MioResources.Retornar_refeicoes_dias_seguintes;
             chkVisitantes.Text = QuabeLor.Strings.MioResources.Importar_visitantes;
             chkUtilizadoresSemCartao.Text = QuabeLor.Strings.MioResources.Importar_utilizadores_sem_cartao;
@@ -95,9 +93,9 @@ namespace SIGE2DL
             chkSemTurma.Text = QuabeLor.Strings.MioResources.Importar_alunos_sem_turma;
             chkFuncionarios.Text = QuabeLor.Strings.MioResources.Importar_funcionarios;
             chkProfessores.Text = QuabeLor.Strings.MioResources.Importar_professores;
-            lblPathProductFotos.Text = QuabeLor.Strings.MioResources.Fotografias_de_utilizadores_;
+            lblPathUserFotos.Text = QuabeLor.Strings.MioResources.Fotografias_de_utilizadores_;
             mioWizardPage1.Title = QuabeLor.Strings.MioResources.ServidorSige + " V2";
-            lblSeridores.Text = QuabeLor.Strings.MioResources.A_carregar_lista_de_servidores;
+            lblServidores.Text = QuabeLor.Strings.MioResources.A_carregar_lista_de_servidores;
             mioLabel1.Text = QuabeLor.Strings.MioResources.Servidor_da_Bd_sige_v2_;
             mioComboBox1.SearchCriteriaSTR = QuabeLor.Strings.MioResources.CriterioPesquisa_;
             mioWizardPage3.Title = QuabeLor.Strings.MioResources.Importacao;
@@ -175,7 +173,7 @@ namespace SIGE2DL
             mioWizard1.Pages[2].ShowFromNext += WizardPage2_ShowFromNext;
             mioWizard1.Pages[3].ShowFromNext += WizardPage3_ShowFromNext;
             mioWizard1.Pages[3].CloseFromNext += WizardPage3_CloseFromNext;
-            mioWizard1.Pages[4].ShowFromNext += frmImportSige_ShowFromNext;
+            mioWizard1.Pages[4].ShowFromNext += WizardPage4_ShowFromNext;
 
             chkAlunos.CheckedChanged += chk_CheckedChanged;
             chkProfessores.CheckedChanged += chk_CheckedChanged;
@@ -186,7 +184,7 @@ namespace SIGE2DL
             chkUtilizadores.CheckedChanged += chkUtilizadores_CheckedChanged;
         }
 
-        private delegate void SetDataSouceDelegate();
+        private delegate void SetDataSourceDelegate();
         /// <summary>
         /// Filled on the enumeration thread, then bound to the combo on the UI thread.
         /// </summary>
@@ -207,7 +205,7 @@ namespace SIGE2DL
                 tbl.Columns.Add("ServerName");
                 tbl.Columns.Add("InstanceName");
             }
-            tbl.Columns.Add("ServerAndInstace");
+            tbl.Columns.Add("ServerAndInstance");
             for (int k = 0; k < tbl.Rows.Count; k++)
             {
                 if (tbl.Rows[k]["InstanceName"] != null && !string.IsNullOrEmpty(tbl.Rows[k]["InstanceName"].ToString()))
@@ -216,15 +214,15 @@ namespace SIGE2DL
                     // "SQLEXPRESS" give "SRV01\SQLEXPRESS". A DBNull instance is not null but its
                     // ToString is empty, so such rows fall to the else branch and show only the
                     // server name.
-                    tbl.Rows[k]["ServerAndInstace"] = tbl.Rows[k]["ServerName"]?.ToString() + "\\" + tbl.Rows[k]["InstanceName"]?.ToString();
+                    tbl.Rows[k]["ServerAndInstance"] = tbl.Rows[k]["ServerName"]?.ToString() + "\\" + tbl.Rows[k]["InstanceName"]?.ToString();
                 }
                 else
-                    tbl.Rows[k]["ServerAndInstace"] = tbl.Rows[k]["ServerName"];
+                    tbl.Rows[k]["ServerAndInstance"] = tbl.Rows[k]["ServerName"];
             }
 
             // Binding must happen on the UI thread; SetDataSource marshals itself there.
             SetDataSource();
-            lblSeridores.Invoke((Action)(() => lblSeridores.Visible = false));
+            lblServidores.Invoke((Action)(() => lblServidores.Visible = false));
             gifWait.Invoke((Action)(() =>
             {
                 gifWait.Visible = false;
@@ -236,11 +234,11 @@ namespace SIGE2DL
         {
             if (mioComboBox1.InvokeRequired)
             {
-                mioComboBox1.Invoke(new SetDataSouceDelegate(SetDataSource));
+                mioComboBox1.Invoke(new SetDataSourceDelegate(SetDataSource));
                 return;
             }
             mioComboBox1.DataSource = tbl;
-            mioComboBox1.DisplayMember = "ServerAndInstace";
+            mioComboBox1.DisplayMember = "ServerAndInstance";
             // The combo starts as DropDownList so nothing can be typed while the list loads. After
             // that, free text is allowed so an unlisted server can be entered.
             mioComboBox1.DropDownStyle = ComboBoxStyle.DropDown;
@@ -334,8 +332,6 @@ namespace SIGE2DL
             mioWizard1.NextEnabled = false;
             mioWizard1.BackEnabled = false;
             // Next and Back stay disabled when leaving the import page; only Cancel comes back on.
-            mioWizard1.CancelEnabled = false;
-
             mioWizard1.CancelEnabled = true;
         }
 
@@ -359,7 +355,7 @@ namespace SIGE2DL
             // Receives the combo text, which matches Shared.Name set when leaving page 0.
             // Dependent options such as product pages are already cleared by the checkbox handlers
             // when their parent is off.
-            if (sige.Import(mioComboBox1.Text, chkSemTurma.Checked, chkAlunos.Checked, chkProfessores.Checked, chkFuncionarios.Checked, chkVisitantes.Checked, chkProdutos.Checked, FolderImagensProdutos.Folder, FolderImagensUtilizadores.Folder, chkUtilizadoresSemCartao.Checked, false, chkRefeicoes.Checked, Operadores.Checked, Paginas.Checked, chkProdutosApoio.Checked, chkImportDocumentos.Checked))
+            if (sige.Import(mioComboBox1.Text, chkSemTurma.Checked, chkAlunos.Checked, chkProfessores.Checked, chkFuncionarios.Checked, chkVisitantes.Checked, chkProdutos.Checked, FolderImagensProdutos.Folder, FolderImagensUtilizadores.Folder, chkUtilizadoresSemCartao.Checked, false, chkRefeicoes.Checked, chkOperadores.Checked, chkPaginas.Checked, chkProdutosApoio.Checked, chkImportDocumentos.Checked))
             {
                 lblMessage.Text = QuabeLor.Strings.MioResources.ImportacaoConcluida;
                 lbImg.Image = Resources.icon_Confirmar;
@@ -378,7 +374,7 @@ namespace SIGE2DL
             mioWizard1.Next();
         }
 
-        private void frmImportSige_ShowFromNext(object sender, EventArgs e)
+        private void WizardPage4_ShowFromNext(object sender, EventArgs e)
         {
             // On the result page Back and Cancel stay off, so the import cannot be repeated from
             // this dialog.
@@ -421,10 +417,10 @@ namespace SIGE2DL
         private void chkProdutos_CheckedChanged(object sender, EventArgs e)
         {
             FolderImagensProdutos.Enabled = chkProdutos.Checked;
-            Paginas.Enabled = chkProdutos.Checked;
+            chkPaginas.Enabled = chkProdutos.Checked;
             // Page and support-product options are cleared when products are off, so Import never
             // gets them without products.
-            if (!chkProdutos.Checked) Paginas.Checked = false;
+            if (!chkProdutos.Checked) chkPaginas.Checked = false;
             chkProdutosApoio.Enabled = chkProdutos.Checked;
             if (!chkProdutos.Checked) chkProdutosApoio.Checked = false;
         }
@@ -438,13 +434,13 @@ namespace SIGE2DL
             chkFuncionarios.Checked = chkUtilizadores.Checked;
             chkVisitantes.Checked = chkUtilizadores.Checked;
             chkUtilizadoresSemCartao.Checked = chkUtilizadores.Checked;
-            Operadores.Checked = chkUtilizadores.Checked;
+            chkOperadores.Checked = chkUtilizadores.Checked;
             chkAlunos.Enabled = chkUtilizadores.Checked;
             chkProfessores.Enabled = chkUtilizadores.Checked;
-            chkFuncionarios.Enabled = chkUtilizadores.Checked; ;
+            chkFuncionarios.Enabled = chkUtilizadores.Checked;
             chkVisitantes.Enabled = chkUtilizadores.Checked;
             chkUtilizadoresSemCartao.Enabled = chkUtilizadores.Checked;
-            Operadores.Enabled = chkUtilizadores.Checked;
+            chkOperadores.Enabled = chkUtilizadores.Checked;
             chkRefeicoes.Enabled = chkUtilizadores.Checked;
             FolderImagensUtilizadores.Enabled = chkUtilizadores.Checked;
         }
@@ -459,7 +455,7 @@ namespace SIGE2DL
             // progress until GetServers hides them.
             Cursor = Cursors.WaitCursor;
             Application.DoEvents();
-            lblSeridores.Visible = true;
+            lblServidores.Visible = true;
             gifWait.Visible = true;
             gifWait.Run();
             BackGround = new Thread(GetServers);
@@ -471,7 +467,7 @@ namespace SIGE2DL
 
 
         private delegate bool TestConn();
-        private bool ExecuteAssync(TestConn s)
+        private bool ExecuteAsync(TestConn s)
         {
             bool cont = false;
             bool B = false;
@@ -544,12 +540,12 @@ namespace SIGE2DL
             this.chkImportDocumentos = new QuabeLor.Forms.Common.MioCheckBox();
             this.mioGroupBox2 = new QuabeLor.Forms.Containers.MioGroupBox();
             this.chkProdutosApoio = new QuabeLor.Forms.Common.MioCheckBox();
-            this.Paginas = new QuabeLor.Forms.Common.MioCheckBox();
+            this.chkPaginas = new QuabeLor.Forms.Common.MioCheckBox();
             this.chkProdutos = new QuabeLor.Forms.Common.MioCheckBox();
-            this.lblPathUserFotos = new QuabeLor.Forms.Common.MioLabel();
+            this.lblPathProductFotos = new QuabeLor.Forms.Common.MioLabel();
             this.FolderImagensProdutos = new QuabeLor.Forms.Common.MioSelectFolder();
             this.mioGroupBox1 = new QuabeLor.Forms.Containers.MioGroupBox();
-            this.Operadores = new QuabeLor.Forms.Common.MioCheckBox();
+            this.chkOperadores = new QuabeLor.Forms.Common.MioCheckBox();
             this.chkRefeicoes = new QuabeLor.Forms.Common.MioCheckBox();
             this.chkVisitantes = new QuabeLor.Forms.Common.MioCheckBox();
             this.chkUtilizadoresSemCartao = new QuabeLor.Forms.Common.MioCheckBox();
@@ -559,9 +555,9 @@ namespace SIGE2DL
             this.chkFuncionarios = new QuabeLor.Forms.Common.MioCheckBox();
             this.FolderImagensUtilizadores = new QuabeLor.Forms.Common.MioSelectFolder();
             this.chkProfessores = new QuabeLor.Forms.Common.MioCheckBox();
-            this.lblPathProductFotos = new QuabeLor.Forms.Common.MioLabel();
+            this.lblPathUserFotos = new QuabeLor.Forms.Common.MioLabel();
             this.mioWizardPage1 = new QuabeLor.Forms.Wizard.MioWizardPage();
-            this.lblSeridores = new QuabeLor.Forms.Common.MioLabel();
+            this.lblServidores = new QuabeLor.Forms.Common.MioLabel();
             this.gifWait = new QuabeLor.Forms.NewForms.GifBox(this.components);
             this.mioLabel1 = new QuabeLor.Forms.Common.MioLabel();
             this.mioComboBox1 = new QuabeLor.Forms.Common.MioComboBox();
@@ -737,9 +733,9 @@ namespace SIGE2DL
             // mioGroupBox2
             // 
             this.mioGroupBox2.Controls.Add(this.chkProdutosApoio);
-            this.mioGroupBox2.Controls.Add(this.Paginas);
+            this.mioGroupBox2.Controls.Add(this.chkPaginas);
             this.mioGroupBox2.Controls.Add(this.chkProdutos);
-            this.mioGroupBox2.Controls.Add(this.lblPathUserFotos);
+            this.mioGroupBox2.Controls.Add(this.lblPathProductFotos);
             this.mioGroupBox2.Controls.Add(this.FolderImagensProdutos);
             this.mioGroupBox2.DoNotTranslate = false;
             this.mioGroupBox2.Location = new System.Drawing.Point(12, 6);
@@ -761,17 +757,17 @@ namespace SIGE2DL
             this.chkProdutosApoio.Text = "Produtos de Apoio";
             this.chkProdutosApoio.UseVisualStyleBackColor = true;
             // 
-            // Paginas
+            // chkPaginas
             // 
-            this.Paginas.AutoSize = true;
-            this.Paginas.Checked = true;
-            this.Paginas.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.Paginas.Location = new System.Drawing.Point(184, 54);
-            this.Paginas.Name = "Paginas";
-            this.Paginas.Size = new System.Drawing.Size(169, 17);
-            this.Paginas.TabIndex = 14;
-            this.Paginas.Text = "Importar Páginas de Produtos";
-            this.Paginas.UseVisualStyleBackColor = true;
+            this.chkPaginas.AutoSize = true;
+            this.chkPaginas.Checked = true;
+            this.chkPaginas.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.chkPaginas.Location = new System.Drawing.Point(184, 54);
+            this.chkPaginas.Name = "chkPaginas";
+            this.chkPaginas.Size = new System.Drawing.Size(169, 17);
+            this.chkPaginas.TabIndex = 14;
+            this.chkPaginas.Text = "Importar Páginas de Produtos";
+            this.chkPaginas.UseVisualStyleBackColor = true;
             // 
             // chkProdutos
             // 
@@ -785,16 +781,16 @@ namespace SIGE2DL
             this.chkProdutos.Text = "Importar Produtos";
             this.chkProdutos.UseVisualStyleBackColor = true;
             // 
-            // lblPathUserFotos
+            // lblPathProductFotos
             // 
-            this.lblPathUserFotos.AutoEllipsis = true;
-            this.lblPathUserFotos.DoNotTranslate = false;
-            this.lblPathUserFotos.IsTranslated = false;
-            this.lblPathUserFotos.Location = new System.Drawing.Point(18, 24);
-            this.lblPathUserFotos.Name = "lblPathUserFotos";
-            this.lblPathUserFotos.Size = new System.Drawing.Size(128, 19);
-            this.lblPathUserFotos.TabIndex = 11;
-            this.lblPathUserFotos.Text = "Fotografias de Produtos:";
+            this.lblPathProductFotos.AutoEllipsis = true;
+            this.lblPathProductFotos.DoNotTranslate = false;
+            this.lblPathProductFotos.IsTranslated = false;
+            this.lblPathProductFotos.Location = new System.Drawing.Point(18, 24);
+            this.lblPathProductFotos.Name = "lblPathProductFotos";
+            this.lblPathProductFotos.Size = new System.Drawing.Size(128, 19);
+            this.lblPathProductFotos.TabIndex = 11;
+            this.lblPathProductFotos.Text = "Fotografias de Produtos:";
             // 
             // FolderImagensProdutos
             // 
@@ -805,7 +801,7 @@ namespace SIGE2DL
             // 
             // mioGroupBox1
             // 
-            this.mioGroupBox1.Controls.Add(this.Operadores);
+            this.mioGroupBox1.Controls.Add(this.chkOperadores);
             this.mioGroupBox1.Controls.Add(this.chkRefeicoes);
             this.mioGroupBox1.Controls.Add(this.chkVisitantes);
             this.mioGroupBox1.Controls.Add(this.chkUtilizadoresSemCartao);
@@ -815,7 +811,7 @@ namespace SIGE2DL
             this.mioGroupBox1.Controls.Add(this.chkFuncionarios);
             this.mioGroupBox1.Controls.Add(this.FolderImagensUtilizadores);
             this.mioGroupBox1.Controls.Add(this.chkProfessores);
-            this.mioGroupBox1.Controls.Add(this.lblPathProductFotos);
+            this.mioGroupBox1.Controls.Add(this.lblPathUserFotos);
             this.mioGroupBox1.DoNotTranslate = false;
             this.mioGroupBox1.Location = new System.Drawing.Point(12, 97);
             this.mioGroupBox1.Margin = new System.Windows.Forms.Padding(3, 10, 3, 3);
@@ -825,17 +821,17 @@ namespace SIGE2DL
             this.mioGroupBox1.TabIndex = 13;
             this.mioGroupBox1.TabStop = false;
             // 
-            // Operadores
+            // chkOperadores
             // 
-            this.Operadores.AutoSize = true;
-            this.Operadores.Checked = true;
-            this.Operadores.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.Operadores.Location = new System.Drawing.Point(37, 122);
-            this.Operadores.Name = "Operadores";
-            this.Operadores.Size = new System.Drawing.Size(128, 17);
-            this.Operadores.TabIndex = 18;
-            this.Operadores.Text = "Importar Operadores";
-            this.Operadores.UseVisualStyleBackColor = true;
+            this.chkOperadores.AutoSize = true;
+            this.chkOperadores.Checked = true;
+            this.chkOperadores.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.chkOperadores.Location = new System.Drawing.Point(37, 122);
+            this.chkOperadores.Name = "chkOperadores";
+            this.chkOperadores.Size = new System.Drawing.Size(128, 17);
+            this.chkOperadores.TabIndex = 18;
+            this.chkOperadores.Text = "Importar chkOperadores";
+            this.chkOperadores.UseVisualStyleBackColor = true;
             // 
             // chkRefeicoes
             // 
@@ -934,20 +930,20 @@ namespace SIGE2DL
             this.chkProfessores.Text = "Importar Professores";
             this.chkProfessores.UseVisualStyleBackColor = true;
             // 
-            // lblPathProductFotos
+            // lblPathUserFotos
             // 
-            this.lblPathProductFotos.AutoEllipsis = true;
-            this.lblPathProductFotos.DoNotTranslate = false;
-            this.lblPathProductFotos.IsTranslated = false;
-            this.lblPathProductFotos.Location = new System.Drawing.Point(15, 168);
-            this.lblPathProductFotos.Name = "lblPathProductFotos";
-            this.lblPathProductFotos.Size = new System.Drawing.Size(141, 13);
-            this.lblPathProductFotos.TabIndex = 12;
-            this.lblPathProductFotos.Text = "Fotografias de Utilizadores:";
+            this.lblPathUserFotos.AutoEllipsis = true;
+            this.lblPathUserFotos.DoNotTranslate = false;
+            this.lblPathUserFotos.IsTranslated = false;
+            this.lblPathUserFotos.Location = new System.Drawing.Point(15, 168);
+            this.lblPathUserFotos.Name = "lblPathUserFotos";
+            this.lblPathUserFotos.Size = new System.Drawing.Size(141, 13);
+            this.lblPathUserFotos.TabIndex = 12;
+            this.lblPathUserFotos.Text = "Fotografias de Utilizadores:";
             // 
             // mioWizardPage1
             // 
-            this.mioWizardPage1.Controls.Add(this.lblSeridores);
+            this.mioWizardPage1.Controls.Add(this.lblServidores);
             this.mioWizardPage1.Controls.Add(this.gifWait);
             this.mioWizardPage1.Controls.Add(this.mioLabel1);
             this.mioWizardPage1.Controls.Add(this.mioComboBox1);
@@ -959,18 +955,18 @@ namespace SIGE2DL
             this.mioWizardPage1.TabIndex = 2;
             this.mioWizardPage1.Title = "Servidor SIGE V2";
             // 
-            // lblSeridores
+            // lblServidores
             // 
-            this.lblSeridores.AutoEllipsis = true;
-            this.lblSeridores.AutoSize = true;
-            this.lblSeridores.DoNotTranslate = false;
-            this.lblSeridores.IsTranslated = false;
-            this.lblSeridores.Location = new System.Drawing.Point(173, 148);
-            this.lblSeridores.Name = "lblSeridores";
-            this.lblSeridores.Size = new System.Drawing.Size(148, 13);
-            this.lblSeridores.TabIndex = 3;
-            this.lblSeridores.Text = "A carregar lista de servidores";
-            this.lblSeridores.Visible = false;
+            this.lblServidores.AutoEllipsis = true;
+            this.lblServidores.AutoSize = true;
+            this.lblServidores.DoNotTranslate = false;
+            this.lblServidores.IsTranslated = false;
+            this.lblServidores.Location = new System.Drawing.Point(173, 148);
+            this.lblServidores.Name = "lblServidores";
+            this.lblServidores.Size = new System.Drawing.Size(148, 13);
+            this.lblServidores.TabIndex = 3;
+            this.lblServidores.Text = "A carregar lista de servidores";
+            this.lblServidores.Visible = false;
             // 
             // gifWait
             // 

@@ -25,9 +25,9 @@ namespace SIGE2DL.Tests
                     var produtos = Ui.Field<MioCheckBox>(f, "chkProdutos");
 
                     produtos.Checked = false;
-                    Assert.False(Ui.Field<MioCheckBox>(f, "Paginas").Enabled);
+                    Assert.False(Ui.Field<MioCheckBox>(f, "chkPaginas").Enabled);
                     utilizadores.Checked = false;
-                    foreach (var n in new[] { "chkAlunos", "chkProfessores", "chkFuncionarios", "chkVisitantes", "chkUtilizadoresSemCartao", "Operadores" })
+                    foreach (var n in new[] { "chkAlunos", "chkProfessores", "chkFuncionarios", "chkVisitantes", "chkUtilizadoresSemCartao", "chkOperadores" })
                     {
                         Assert.False(Ui.Field<MioCheckBox>(f, n).Checked, n);
                         Assert.False(Ui.Field<MioCheckBox>(f, n).Enabled, n);
@@ -84,7 +84,7 @@ namespace SIGE2DL.Tests
                     var f = new frmImportSige();
                     f.Show();
                     var wizard = Ui.Field<MioWizard>(f, "mioWizard1");
-                    for (int i = 0; i < 100 && Ui.Field<MioLabel>(f, "lblSeridores").Visible; i++) Ui.Pump(50);
+                    for (int i = 0; i < 100 && Ui.Field<MioLabel>(f, "lblServidores").Visible; i++) Ui.Pump(50);
                     var combo = Ui.Field<MioComboBox>(f, "mioComboBox1");
                     Assert.False(wizard.NextEnabled);
                     combo.Text = "  ";
