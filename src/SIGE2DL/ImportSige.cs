@@ -61,11 +61,11 @@ namespace SIGE2DL
         public event ReportDelegate OnReport;
         public event ReportDelegate OnError;
 
-        QuabeLor.SIGEv2.BusinessLayer.UtilizadoresList utl;
-        QuabeLor.SIGEv2.BusinessLayer.ProdutoList pl;
+        QuabeLor.SIGEv2.BusinessLayer.UtilizadoresList UtilizadoresV2;
+        QuabeLor.SIGEv2.BusinessLayer.ProdutoList ProdutosV2;
 
-        Dictionary<int, PlanoProfile> PerfiesFamilias;
-        Dictionary<int, PlanoProfile> PerfiesFamiliasSubsidiadas;
+        Dictionary<int, PlanoProfile> PerfisFamilias;
+        Dictionary<int, PlanoProfile> PerfisFamiliasSubsidiadas;
         QuabeLor.Business.Utilizadores.Grupos.UtilizadorGrupo GrupoAlunos;
         QuabeLor.Business.Utilizadores.Grupos.UtilizadorGrupo GrupoProfessores;
         QuabeLor.Business.Utilizadores.Grupos.UtilizadorGrupo GrupoFuncionarios;
@@ -136,7 +136,7 @@ namespace SIGE2DL
             _Paginas = Paginas;
             _ArtigosApoio = ArtigosApoio;
             _Documentos = Documentos;
-            PerfiesFamilias = new Dictionary<int, PlanoProfile>();
+            PerfisFamilias = new Dictionary<int, PlanoProfile>();
             // Drops cached source lists so this run reads the current source data rather than rows
             // cached by an earlier run.
             QuabeLor.SIGEv2.EntityLists.EntityListBase<object>.ClearCache();
@@ -146,11 +146,11 @@ namespace SIGE2DL
                 Report(QuabeLor.Strings.MioResources.Inicio_da_importacao);
                
                 QuabeLor.SIGEv2.Shared.Name = ServerN;
-                utl = new UtilizadoresList();            
-                utl.SelectRowAllCached();
+                UtilizadoresV2 = new UtilizadoresList();            
+                UtilizadoresV2.SelectRowAllCached();
                 
-                pl = new ProdutoList();
-                pl.SelectRowAllCached();
+                ProdutosV2 = new ProdutoList();
+                ProdutosV2.SelectRowAllCached();
 
                 // Cancelling future bookings runs before anything is imported, so the refund
                 // receipts it writes to the source are already there when the source is read
@@ -202,12 +202,12 @@ namespace SIGE2DL
         public void CriaSeries()
         {
             var tipos = TipoDocumentoList.GetAll();
-            serieFaturaSimplificada = SetOrCreateByTipo(tipos, TiposDocumento.factura_simplificada, "Importação de faturas simplificadas SIGE2", "fs");
-            serieFatura = SetOrCreateByTipo(tipos, TiposDocumento.factura, "Importação de faturas SIGE2", "f");
+            serieFaturaSimplificada = GetOrCreateByTipo(tipos, TiposDocumento.factura_simplificada, "Importação de faturas simplificadas SIGE2", "fs");
+            serieFatura = GetOrCreateByTipo(tipos, TiposDocumento.factura, "Importação de faturas SIGE2", "f");
             serieFaturaSimplificada.refSerieNaoSimplificada = serieFatura.ID;
             serieFaturaSimplificada.Update();
-            serieNotaCredito = SetOrCreateByTipo(tipos, TiposDocumento.notacredito, "Importação de notas de crédito SIGE2", "nc");
-            serieRecibo = SetOrCreateByTipo(tipos, TiposDocumento.Recibo, "Importação de recibos SIGE2", "r");
+            serieNotaCredito = GetOrCreateByTipo(tipos, TiposDocumento.notacredito, "Importação de notas de crédito SIGE2", "nc");
+            serieRecibo = GetOrCreateByTipo(tipos, TiposDocumento.Recibo, "Importação de recibos SIGE2", "r");
         }
 
         /// <summary>
@@ -215,10 +215,9 @@ namespace SIGE2DL
         /// "fsige2" for full invoices. A series found inactive is switched back on, so later runs
         /// reuse it instead of creating another.
         /// </summary>
-        TipoDocumentoSerie SetOrCreateByTipo(TipoDocumentoList tipos,TiposDocumento tipo,string nome,string prefix)
+        TipoDocumentoSerie GetOrCreateByTipo(TipoDocumentoList tipos,TiposDocumento tipo,string nome,string prefix)
         {
-            TipoDocumentoSerie serie = null;
-            serie = TipoDocumentoSerieList.GetAll().Find(p => p.TipoDocumento.Tipo == tipo && p.Codigo == prefix + "sige2");
+            TipoDocumentoSerie serie = TipoDocumentoSerieList.GetAll().Find(p => p.TipoDocumento.Tipo == tipo && p.Codigo == prefix + "sige2");
             if (serie != null)
             {
                 if (!serie.Activa)
@@ -262,18 +261,15 @@ namespace SIGE2DL
             // Date order matters because a credit note looks for an earlier invoice to reverse,
             // and that invoice must already be imported.
             var recibos = ReciboList.GetAnoAtualOrderByData();
-            bool UpdateSaldo = true;
             foreach (var rec in recibos)
             {
                 // Zero-value receipts are skipped before the counter moves, so the progress bar
                 // may stop below 100.
                 if (rec.Valor == 0) continue;
-                long rem = 0;
-                Math.DivRem(count, 100, out rem);
                 count++;
                 // Progress is the number processed over all receipts, including skipped ones. For
                 // example, 50 of 200 gives 25.
-                NewDoc((int)(100 * (double)count / (double)recibos.Count));
+                NewDoc((int)(100 * (double)count / recibos.Count));
                 System.Windows.Forms.Application.DoEvents();
                 // Only types D, V, R and B produce documents. Any other type is passed over.
                 switch (rec.Tipo)
@@ -314,7 +310,7 @@ namespace SIGE2DL
             this.serieRecibo.Update();
             // Balances are recalculated once, after all documents are written, and not per
             // document.
-            if (UpdateSaldo) QuabeLor.Sige3.Business.Sige3AppBase.Database.PropertiesProvider.AcertaSaldosSIGE2();
+            QuabeLor.Sige3.Business.Sige3AppBase.Database.PropertiesProvider.AcertaSaldosSIGE2();
         }
 
         private Result EstornoCarregamentoSubsidio(Recibo rec)
@@ -369,7 +365,7 @@ namespace SIGE2DL
             // is true.
             if (u == null)
             {
-                var res = ImportUser(utl.Find(p => p.UId == rec.UID), true);                
+                var res = ImportUser(UtilizadoresV2.Find(p => p.UId == rec.UID), true);                
                 if (!res.Ok) return Result.Error(res.Message);
                 u = res.Value;
             }
@@ -399,8 +395,7 @@ namespace SIGE2DL
                 // The invoice is recorded before it is reversed, so it counts as used even if the
                 // reversal fails.
                 DocumentosEstornados.Add(last);
-                var r2 = DocExtorno.ExtornarSIGE2(last, rec.Data, this.serieNotaCredito);
-                r = r2;
+                r = DocExtorno.ExtornarSIGE2(last, rec.Data, this.serieNotaCredito);
             }
             else
             {
@@ -444,7 +439,7 @@ namespace SIGE2DL
             {
                 // An unknown user is imported on demand with force true. If the import yields no
                 // user, the invoice falls back to the public customer.
-                var res = ImportUser(utl.Find(p => p.UId == rec.UID), true);
+                var res = ImportUser(UtilizadoresV2.Find(p => p.UId == rec.UID), true);
                 if (!res.Ok) return Result.Error(res.Message);
                 u = res.Value;                
             }
@@ -472,7 +467,7 @@ namespace SIGE2DL
                     {
                         // A product missing from the new system is imported on the spot from the
                         // source list.
-                        prod = this.ImportProdutos(pl.Find(j => j.ProdutoID == lp.ProdutoID));
+                        prod = this.ImportProduto(ProdutosV2.Find(j => j.ProdutoID == lp.ProdutoID));
                     }
                     doc.Linhas.AddNormal(prod, lp.Qtd, new QuabeLor.Business.Produtos.PrecoProduto(lp.ValorUnitario, lp.ValorUnitarioSubs));
                 }
@@ -501,7 +496,7 @@ namespace SIGE2DL
                         produtoRefeicao.Insert();
                     }
                 }
-                doc.Linhas.AddNormal(QuabeLor.Business.Produtos.Produto.GetByExternalID(produtoRefeicao.ExternalID.ToString()), 1, new QuabeLor.Business.Produtos.PrecoProduto(rec.Valor, 0));
+                doc.Linhas.AddNormal(QuabeLor.Business.Produtos.Produto.GetByExternalID(produtoRefeicao.ExternalID), 1, new QuabeLor.Business.Produtos.PrecoProduto(rec.Valor, 0));
             }
             var r2 = doc.InsertAndIntegrateSemIntegrarStock(true);
             if (r2.IsOk()) return Result.NewOk();
@@ -527,9 +522,9 @@ namespace SIGE2DL
             count = 0;
             if (!_Paginas) return;
             Report(QuabeLor.Strings.MioResources.A_importar_paginas_de_produtos);
-            var pl = new QuabeLor.SIGEv2.BusinessLayer.PaginasList();
-            pl.SelectRowAll();
-            foreach(var pagEnt in pl)
+            var paginas = new QuabeLor.SIGEv2.BusinessLayer.PaginasList();
+            paginas.SelectRowAll();
+            foreach(var pagEnt in paginas)
             {
                 System.Windows.Forms.Application.DoEvents();
                 var pag = QuabeLor.Business.SIGE3.POS.Paginas.POSPaginaList.GetByNome(pagEnt.Descricao);
@@ -538,9 +533,9 @@ namespace SIGE2DL
                     pag = new QuabeLor.Business.SIGE3.POS.Paginas.POSPagina(QuabeLor.Sige3.Business.Sige3AppBase.Database);
                     pag.Nome = pagEnt.Descricao;
                     pag.Insert();
-                    var ponvlist = new POSList();
-                    ponvlist.SelectAllDistinct(pagEnt.TituloID);
-                    foreach (var pos in ponvlist)
+                    var posList = new POSList();
+                    posList.SelectAllDistinct(pagEnt.TituloID);
+                    foreach (var pos in posList)
                     {
                         count++;
                         long rem = 0;
@@ -548,7 +543,7 @@ namespace SIGE2DL
                         // Pauses 100 ms every 100 entries to ease the load on the database during
                         // long loops.
                         if (rem == 0) System.Threading.Thread.Sleep(100);
-                        var pages = new QuabeLor.Business.SIGE3.POS.Paginas.POSPaginaProduto(QuabeLor.Sige3.Business.Sige3AppBase.Database);                        
+                        var paginaProduto = new QuabeLor.Business.SIGE3.POS.Paginas.POSPaginaProduto(QuabeLor.Sige3.Business.Sige3AppBase.Database);                        
                         var n = QuabeLor.SIGEv2.BusinessLayer.RedeIPList.GetNome(pos.PosID);
                             
                         // Each sales point gets its own sub-page named "description - terminal
@@ -561,7 +556,7 @@ namespace SIGE2DL
                             paginaO.TextoBotao = pagEnt.Descricao;
                             paginaO.Update();
                         }
-                        pages.PosPagina = paginaO;
+                        paginaProduto.PosPagina = paginaO;
                         var prod = QuabeLor.Business.Produtos.Produto.GetByExternalID(pos.ProdutoID.ToString());
                         // Skips the product when it is already on the page, or when the page has
                         // an empty entry, or when the product is unknown. This prevents duplicate
@@ -578,12 +573,12 @@ namespace SIGE2DL
                             paginaO.Nome = extName;
                             paginaO.TextoBotao = pagEnt.Descricao;
                             paginaO.Insert();
-                            pages.PosPagina = paginaO;
+                            paginaProduto.PosPagina = paginaO;
                         }
                         // Products that do not exist in the new system are left off the page.
                         if (prod != null) {
-                            pages.Produto = prod;
-                            pages.Insert();
+                            paginaProduto.Produto = prod;
+                            paginaProduto.Insert();
                         }
                         System.Windows.Forms.Application.DoEvents();
                     }
@@ -606,13 +601,13 @@ namespace SIGE2DL
                 {
                     if (c.UId == 0)
                     {
-                        if (QuabeLor.Business.Cartoes.Cartao.GetByCardNumber(QuabeLor.Sige3.Business.Sige3AppBase.Database, (long)c.CartaoId) == null)
+                        if (QuabeLor.Business.Cartoes.Cartao.GetByCardNumber(QuabeLor.Sige3.Business.Sige3AppBase.Database, c.CartaoId) == null)
                         {
                             QuabeLor.Business.Cartoes.Cartao novoCartao = new QuabeLor.Business.Cartoes.Cartao(QuabeLor.Sige3.Business.Sige3AppBase.Database);
                             novoCartao.Estado = QuabeLor.Types.Enums2.CartaoEstados.Desativado;
                             novoCartao.DataValidade = c.DataValidade;
                             novoCartao.DataEmissao = c.DataEmissao;
-                            novoCartao.CardNumber = (long)c.CartaoId;
+                            novoCartao.CardNumber = c.CartaoId;
                             // Source types N, S and V map to card types 1, 2 and 3. Any other type
                             // leaves the type unset.
                             if (c.Tipo == "N") novoCartao.Tipo = QuabeLor.Business.Cartoes.CartaoTipo.Select(QuabeLor.Sige3.Business.Sige3AppBase.Database,1);
@@ -661,15 +656,15 @@ namespace SIGE2DL
                     if (r.Preco != 0) rl.db.ExecuteNonQuery("Update Cartao set Saldo= Saldo+" + r.Preco.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + " WHERE UID=" + r.Uid.ToString());
                     QuabeLor.SIGEv2.Shared.Commit();
                 }
-                catch (Exception s)
+                catch (Exception ex)
                 {
 
                     // Reset clears the source connection state after the rollback so the next
                     // booking starts on a fresh transaction.
                     QuabeLor.SIGEv2.Shared.Rollback();
                     QuabeLor.SIGEv2.Shared.Reset();
-                    ReportError(s.Message);
-                    QuabeLor.Applications.MioApplicationBase.Log(s.ToString());
+                    ReportError(ex.Message);
+                    QuabeLor.Applications.MioApplicationBase.Log(ex.ToString());
                 }
             }
         }
@@ -713,13 +708,13 @@ namespace SIGE2DL
         /// </summary>
         public void NewUser(string user,int Max,int Current)
         {
-            if (OnNewUser != null) OnNewUser(user, (int)((double)Current / (double)Max * 100));
+            if (OnNewUser != null) OnNewUser(user, (int)((double)Current / Max * 100));
             System.Windows.Forms.Application.DoEvents();
         }
 
-        public void NewProducto(string Prod,int Max,int Current)        
+        public void NewProduto(string Prod,int Max,int Current)        
         {
-            if (OnNewProduto != null) OnNewProduto(Prod, (int)((double)Current / (double)Max * 100));
+            if (OnNewProduto != null) OnNewProduto(Prod, (int)((double)Current / Max * 100));
             System.Windows.Forms.Application.DoEvents();
         }
        
@@ -756,16 +751,16 @@ namespace SIGE2DL
                 {                    
                     // One photo name can belong to several source products. Every product in the
                     // new system carrying any of their IDs gets the image.
-                    var pl = new QuabeLor.SIGEv2.BusinessLayer.ProdutoList();
-                    pl = pl.GetListByFotoName(Name);
-                    for (int i = 0; i < pl.Count; i++)
+                    var produtosV2 = new QuabeLor.SIGEv2.BusinessLayer.ProdutoList();
+                    produtosV2 = produtosV2.GetListByFotoName(Name);
+                    for (int i = 0; i < produtosV2.Count; i++)
                     {
-                        var prodo = new QuabeLor.Business.Produtos.ProdutoList(QuabeLor.Sige3.Business.Sige3AppBase.Database);
-                        prodo.SelectByExternalID(pl[i].ProdutoID.ToString());
-                        for (int j = 0; j < prodo.Count; j++)
+                        var produtosV3 = new QuabeLor.Business.Produtos.ProdutoList(QuabeLor.Sige3.Business.Sige3AppBase.Database);
+                        produtosV3.SelectByExternalID(produtosV2[i].ProdutoID.ToString());
+                        for (int j = 0; j < produtosV3.Count; j++)
                         {
-                            prodo[j].refImagem = refImagem;
-                            prodo[j].Update();
+                            produtosV3[j].refImagem = refImagem;
+                            produtosV3[j].Update();
                         }
                     }
                 }
@@ -775,9 +770,9 @@ namespace SIGE2DL
 
         private QuabeLor.SIGEv2.BusinessLayer.Utilizadores GetFromUtilizadorListV2(int NProcesso)
         {
-            for (int i = 0; i < utl.Count; i++)
+            for (int i = 0; i < UtilizadoresV2.Count; i++)
             {
-                if (utl[i].NProcesso == NProcesso) return utl[i];
+                if (UtilizadoresV2[i].NProcesso == NProcesso) return UtilizadoresV2[i];
             }
             return null;
         }
@@ -841,10 +836,10 @@ namespace SIGE2DL
             if (_Produtos)
             {
                 Report(QuabeLor.Strings.MioResources.Inicio_da_importacao_de_produtos);
-                for (int i = 0; i < pl.Count; i++)
+                for (int i = 0; i < ProdutosV2.Count; i++)
                 {
-                    NewProducto(pl[i].Designação, pl.Count, i);
-                    ImportProdutos(pl[i]);
+                    NewProduto(ProdutosV2[i].Designação, ProdutosV2.Count, i);
+                    ImportProduto(ProdutosV2[i]);
                 }
                 Report(QuabeLor.Strings.MioResources.Importacao_de_produtos_concluida);
             }
@@ -852,15 +847,15 @@ namespace SIGE2DL
         /// <summary>
         /// Creates or updates one product, matched by ExternalID. Returns null when saving fails.
         /// </summary>
-        private QuabeLor.Business.Produtos.Produto ImportProdutos(QuabeLor.SIGEv2.BusinessLayer.Produto pv2)
+        private QuabeLor.Business.Produtos.Produto ImportProduto(QuabeLor.SIGEv2.BusinessLayer.Produto pv2)
         {
             bool UpdateTables = false;
             QuabeLor.Business.Produtos.Produto pv3;
-            QuabeLor.Business.Produtos.ProdutoList pl = new QuabeLor.Business.Produtos.ProdutoList(QuabeLor.Sige3.Business.Sige3AppBase.Database);
-            pl.SelectByExternalID(pv2.ProdutoID.ToString());
-            if (pl.Count > 0)
+            QuabeLor.Business.Produtos.ProdutoList produtosV3 = new QuabeLor.Business.Produtos.ProdutoList(QuabeLor.Sige3.Business.Sige3AppBase.Database);
+            produtosV3.SelectByExternalID(pv2.ProdutoID.ToString());
+            if (produtosV3.Count > 0)
             {
-                pv3 = pl[0];
+                pv3 = produtosV3[0];
                 // Profile and group are set only for new products. An existing product keeps the
                 // profile and group it already has.
                 UpdateTables = true;
@@ -954,7 +949,7 @@ namespace SIGE2DL
         /// </summary>
         private void SetIva(QuabeLor.Business.Produtos.Produto pv3, QuabeLor.SIGEv2.BusinessLayer.Produto pv2)
         {
-            //Must be called only from ImportProdutos
+            //Must be called only from ImportProduto
             pv3.Iva = QuabeLor.Business.Taxes.IVA.Iva.GetByTaxa(QuabeLor.Sige3.Business.Sige3AppBase.Database,pv2.Iva == null ? 0 : pv2.Iva.Valor);
             if (pv3.Iva == null)
             {
@@ -1061,23 +1056,23 @@ namespace SIGE2DL
         /// </summary>
         private QuabeLor.Business.Produtos.PlanoProfiles.PlanoProfile GetPerfilProdutoSubsidiado(QuabeLor.SIGEv2.BusinessLayer.Produto produto)
         {
-            if (PerfiesFamiliasSubsidiadas == null) PerfiesFamiliasSubsidiadas = new Dictionary<int, PlanoProfile>();
+            if (PerfisFamiliasSubsidiadas == null) PerfisFamiliasSubsidiadas = new Dictionary<int, PlanoProfile>();
             PlanoProfile pp;
-            if (PerfiesFamiliasSubsidiadas.ContainsKey(produto.FamiliaID))
+            if (PerfisFamiliasSubsidiadas.ContainsKey(produto.FamiliaID))
             {
-                pp = PerfiesFamiliasSubsidiadas[produto.FamiliaID];
+                pp = PerfisFamiliasSubsidiadas[produto.FamiliaID];
             }
             else
             {
                 if (produto.FamiliaID == 0 || produto.Familia == null)
                 {
                     pp = GetPerfilOrdinario();
-                    PerfiesFamiliasSubsidiadas.Add(0, pp);
+                    PerfisFamiliasSubsidiadas.Add(0, pp);
                 }
                 else
                 {
                     pp = GetPerfil(produto.Familia.Designação+" "+QuabeLor.Strings.MioResources.Subsidiadas);
-                    PerfiesFamiliasSubsidiadas.Add(produto.FamiliaID, pp);
+                    PerfisFamiliasSubsidiadas.Add(produto.FamiliaID, pp);
                 }
             }
             return pp;
@@ -1105,21 +1100,21 @@ namespace SIGE2DL
         private QuabeLor.Business.Produtos.PlanoProfiles.PlanoProfile GetPerfilProduto(QuabeLor.SIGEv2.BusinessLayer.Produto produto)
         {
             PlanoProfile pp;
-            if (PerfiesFamilias.ContainsKey(produto.FamiliaID))
+            if (PerfisFamilias.ContainsKey(produto.FamiliaID))
             {
-                pp = PerfiesFamilias[produto.FamiliaID];
+                pp = PerfisFamilias[produto.FamiliaID];
             }
             else
             {
                 if (produto.FamiliaID == 0 || produto.Familia == null)
                 {
                     pp = GetPerfilOrdinario();
-                    PerfiesFamilias.Add(0, pp);
+                    PerfisFamilias.Add(0, pp);
                 }
                 else
                 {
                     pp = GetPerfil(produto.Familia.Designação);
-                    PerfiesFamilias.Add(produto.FamiliaID, pp);
+                    PerfisFamilias.Add(produto.FamiliaID, pp);
                 }
             }
             return pp;
@@ -1129,14 +1124,14 @@ namespace SIGE2DL
             PlanoProfile pp;
             // Key -2 holds the meal profile, apart from the family keys, which are 0 or source
             // family IDs.
-            if (PerfiesFamilias.ContainsKey(-2))
+            if (PerfisFamilias.ContainsKey(-2))
             {
-                pp = PerfiesFamilias[-2];
+                pp = PerfisFamilias[-2];
             }
             else
             {
                 pp = GetPerfil("Refeições");
-                PerfiesFamilias.Add(-2, pp);
+                PerfisFamilias.Add(-2, pp);
             }
             return pp;
         }
@@ -1239,7 +1234,6 @@ namespace SIGE2DL
             t1.ExternalID = tv2.TurmaId.ToString();
             t1.deleted = QuabeLor.Data.Deleteds.NotDeleted;
 
-            QuabeLor.Business.Turmas.Ciclos.TurmaCiclo ciclo1=new QuabeLor.Business.Turmas.Ciclos.TurmaCiclo(QuabeLor.Sige3.Business.Sige3AppBase.Database);
             t1.refRegime = RegimeEnsino;
                         
             t1.Ciclo = GetCiclo(tv2);
@@ -1618,17 +1612,17 @@ namespace SIGE2DL
             if (ImportUsers)
             {
                 Report(QuabeLor.Strings.MioResources.Inicio_da_importacao_de_utilizadores);
-                for (int i = 0; i < utl.Count; i++)
+                for (int i = 0; i < UtilizadoresV2.Count; i++)
                 {
                     long rem = 0;
                     Math.DivRem(i, 100, out rem);
                     if (rem == 0) System.Threading.Thread.Sleep(100);
-                    if (ImportThisGroup(utl[i]))
+                    if (ImportThisGroup(UtilizadoresV2[i]))
                     {
-                        NewUser(utl[i].Nome, utl.Count, i);
-                        if (!ImportUser(utl[i]).Ok)
+                        NewUser(UtilizadoresV2[i].Nome, UtilizadoresV2.Count, i);
+                        if (!ImportUser(UtilizadoresV2[i]).Ok)
                         {
-                            Report("Erro a importar: " + utl[i].Nome);
+                            Report("Erro a importar: " + UtilizadoresV2[i].Nome);
                         }                        
                     }
                 }
@@ -1679,14 +1673,14 @@ namespace SIGE2DL
                 if (c != null)
                 {
                     QuabeLor.Business.Cartoes.Cartao c2 = new QuabeLor.Business.Cartoes.Cartao(QuabeLor.Sige3.Business.Sige3AppBase.Database);
-                    if (!c2.SelectByCardNumber((long)c.CartaoId))
+                    if (!c2.SelectByCardNumber(c.CartaoId))
                     {
                         c2 = new QuabeLor.Business.Cartoes.Cartao(QuabeLor.Sige3.Business.Sige3AppBase.Database);
                         c2.InsertTemp();
                     }
                     c2.DataValidade = c.DataValidade;
                     c2.DataEmissao = c.DataEmissao;
-                    c2.CardNumber = (long)c.CartaoId;
+                    c2.CardNumber = c.CartaoId;
                     c2.Serial = c.Serial;
                     c2.TipoAsInt = 1;
                     c2.deleted = QuabeLor.Data.Deleteds.NotDeleted;
@@ -1725,9 +1719,9 @@ namespace SIGE2DL
         /// group for the user's type letter. An unknown letter falls back to the application
         /// default level.
         /// </summary>
-        private QuabeLor.Business.Escaloes.dbEscalao GetEscalao(int p, Utilizadores ut)
+        private QuabeLor.Business.Escaloes.dbEscalao GetEscalao(int SubsidioID, Utilizadores ut)
         {
-            if (p == 0)
+            if (SubsidioID == 0)
             {
                 switch (ut.TipoU)
                 {
@@ -1744,7 +1738,7 @@ namespace SIGE2DL
                 }
             }
             QuabeLor.Business.Escaloes.EscalaoList el = new QuabeLor.Business.Escaloes.EscalaoList(QuabeLor.Sige3.Business.Sige3AppBase.Database);
-            el.SelectByExternalID(p.ToString());
+            el.SelectByExternalID(SubsidioID.ToString());
             if (el.Count == 0)
             {
                 switch (ut.TipoU)
