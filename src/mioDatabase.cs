@@ -24,20 +24,20 @@ namespace QuabeLor.SIGEv2
         public bool IsInTransaction { get; set; }
 
         private SqlConnection _Database = null;
-        private int ConnectionFailedExeceptionNumber = 0;
+        private int ConnectionFailedExceptionNumber = 0;
         private string _Name = "";
         private object lck = new object();
-        private System.Data.Common.DbConnection rd = null;
+        private System.Data.Common.DbConnection _Connection = null;
 
         public MioDatabase(string Name)
         {
             _Database = new SqlConnection("server=" + Name + ";database=SCHOOLSQL;User ID=admin;Password=YOUR_PASSWORD");
 
-            ConnectionFailedExeceptionNumber = -2146232060;
+            ConnectionFailedExceptionNumber = -2146232060;
             _Name = Name;
             // The default handler waits one second and always asks for another try, so a
             // connection failure that persists is retried without limit.
-            Retry = (RetryDelegate) delegate
+            Retry = delegate
             {
                 System.Threading.Thread.Sleep(1000);
                 return true;
@@ -47,36 +47,36 @@ namespace QuabeLor.SIGEv2
         /// <summary>
         /// Executa um comando e retorna um SqlReader
         /// </summary>
-        /// <param name="storedProcedureName">Texto do comando</param>
+        /// <param name="commandText">Texto do comando</param>
         /// <param name="parameterValues">Parametros do comando</param>
-        public IDataReader ExecuteReader(string storedProcedureName, object[] parameterValues)
+        public IDataReader ExecuteReader(string commandText, object[] parameterValues)
         {
             IDataReader reader = null;
             bool ok = false;
 
-            // Every SqlException has the ErrorCode ConnectionFailedExeceptionNumber; only a failed or
+            // Every SqlException has the ErrorCode ConnectionFailedExceptionNumber; only a failed or
             // lost connection (class 20 or above) sets ok. Any other failure leaves the loop at once.
             do
             {
                 try
                 {
-                    // _Database and rd are fields shared by every call on this instance, so
-                    // building the connection and the reader is serialised.
+                    // _Database and _Connection are fields shared by every call on this instance,
+                    // so building the connection and the reader is serialised.
                     lock (lck)
                     {
                         ok = false;
 
                         _Database = new SqlConnection("server=" + _Name + ";database=SCHOOLSQL;User ID=admin;Password=YOUR_PASSWORD");
 
-                        DbCommand command = new SqlCommand(storedProcedureName, _Database);
+                        DbCommand command = new SqlCommand(commandText, _Database);
                         // Each command gets 60 seconds to run, instead of the provider default of
                         // 30.
                         command.CommandTimeout = 60;
                         if (parameterValues != null)
                             command.Parameters.AddRange(parameterValues);
-                        // rd keeps this connection so that CloseConnection can close it; closing the
-                        // reader closes it too.
-                        rd = command.Connection;
+                        // _Connection keeps this connection so that CloseConnection can close it;
+                        // closing the reader closes it too.
+                        _Connection = command.Connection;
                         _Database.Open();
                         reader = command.ExecuteReader(CommandBehavior.CloseConnection);
                     }
@@ -87,14 +87,14 @@ namespace QuabeLor.SIGEv2
                     // new attempt starts from a closed connection.
                     if (reader != null)
                         reader.Close();
-                    if (rd != null)
-                        rd.Close();
+                    if (_Connection != null)
+                        _Connection.Close();
 
                     // Every failure is written to the Windows event log under source "SIGE2",
                     // including failures that will be retried.
                     EventLog.WriteEntry("SIGE2", e.ToString());
                     if (e is DbException)
-                        if ((e as DbException).ErrorCode == ConnectionFailedExeceptionNumber && e is SqlException && (e as SqlException).Class >= 20)
+                        if ((e as DbException).ErrorCode == ConnectionFailedExceptionNumber && e is SqlException && (e as SqlException).Class >= 20)
                             ok = true;
                 }
             } while (ok && Retry != null && Retry());
@@ -105,9 +105,9 @@ namespace QuabeLor.SIGEv2
         /// <summary>
         /// Executa um comando e retorna o primeiro valor do resultado
         /// </summary>
-        /// <param name="storedProcedureName">Texto do comando</param>
+        /// <param name="commandText">Texto do comando</param>
         /// <param name="parameterValues">Parâmetros do comando</param>
-        public object ExecuteScalar(string storedProcedureName, object[] parameterValues = null)
+        public object ExecuteScalar(string commandText, object[] parameterValues = null)
         {
             object result = null;
             bool ok = false;
@@ -119,24 +119,24 @@ namespace QuabeLor.SIGEv2
                     ok = false;
                     _Database = new SqlConnection("server=" + _Name + ";database=SCHOOLSQL;User ID=admin;Password=YOUR_PASSWORD");
 
-                    DbCommand command = new SqlCommand(storedProcedureName, _Database);
+                    DbCommand command = new SqlCommand(commandText, _Database);
                     command.CommandTimeout = 60;
                     if (parameterValues != null)
                         command.Parameters.AddRange(parameterValues);
                     _Database.Open();
-                    rd = command.Connection;
+                    _Connection = command.Connection;
                     result = command.ExecuteScalar();
                 }
                 catch (Exception e)
                 {
                     if (e is DbException)
-                        if ((e as DbException).ErrorCode == ConnectionFailedExeceptionNumber && e is SqlException && (e as SqlException).Class >= 20)
+                        if ((e as DbException).ErrorCode == ConnectionFailedExceptionNumber && e is SqlException && (e as SqlException).Class >= 20)
                             ok = true;
                 }finally
                 {
-                    // While IsInTransaction is set, the connection held in rd is left open.
-                    if (!IsInTransaction && rd != null)
-                        rd.Close();
+                    // While IsInTransaction is set, the connection held in _Connection is left open.
+                    if (!IsInTransaction && _Connection != null)
+                        _Connection.Close();
                 }
 
             } while (ok && Retry != null && Retry());
@@ -147,9 +147,9 @@ namespace QuabeLor.SIGEv2
         /// <summary>
         /// Executa um comando e retorna o número de registos afetados
         /// </summary>
-        /// <param name="storedProcedureName">Texto do comando</param>
+        /// <param name="commandText">Texto do comando</param>
         /// <param name="parameterValues">Parâmetros do comando</param>
-        public int ExecuteNonQuery(string storedProcedureName, object[] parameterValues = null)
+        public int ExecuteNonQuery(string commandText, object[] parameterValues = null)
         {
             int result = 0;
             bool ok = false;
@@ -162,24 +162,24 @@ namespace QuabeLor.SIGEv2
 
                     _Database = new SqlConnection("server=" + _Name + ";database=SCHOOLSQL;User ID=admin;Password=YOUR_PASSWORD");
 
-                    DbCommand command = new SqlCommand(storedProcedureName, _Database);
+                    DbCommand command = new SqlCommand(commandText, _Database);
                     command.CommandTimeout = 60;
                     if (parameterValues != null)
                         command.Parameters.AddRange(parameterValues);
                     _Database.Open();
-                    rd = command.Connection;
+                    _Connection = command.Connection;
                     result = command.ExecuteNonQuery();
                 }
                 catch (Exception e)
                 {
                     if (e is DbException)
-                        if ((e as DbException).ErrorCode == ConnectionFailedExeceptionNumber && e is SqlException && (e as SqlException).Class >= 20)
+                        if ((e as DbException).ErrorCode == ConnectionFailedExceptionNumber && e is SqlException && (e as SqlException).Class >= 20)
                             ok = true;
                 }
                 finally
                 {
-                    if (!IsInTransaction && rd != null)
-                        rd.Close();
+                    if (!IsInTransaction && _Connection != null)
+                        _Connection.Close();
                     // _Database is closed here whatever the value of IsInTransaction.
                     if(_Database.State == ConnectionState.Open)
                         _Database.Close();
@@ -192,7 +192,7 @@ namespace QuabeLor.SIGEv2
 
         /// <summary>
         /// Returns a connection that has not been opened; the caller opens it. It is also stored in
-        /// rd, so a later CloseConnection on this instance closes it.
+        /// _Connection, so a later CloseConnection on this instance closes it.
         /// </summary>
         public DbConnection CreateConnection()
         {
@@ -203,26 +203,26 @@ namespace QuabeLor.SIGEv2
                 try
                 {
                     ok = false;
-                    rd = new SqlConnection("server=" + _Name + ";database=SCHOOLSQL;User ID=admin;Password=YOUR_PASSWORD");
+                    _Connection = new SqlConnection("server=" + _Name + ";database=SCHOOLSQL;User ID=admin;Password=YOUR_PASSWORD");
                 }
                 catch (Exception e)
                 {
                     if (e is DbException)
-                        if ((e as DbException).ErrorCode == ConnectionFailedExeceptionNumber && e is SqlException && (e as SqlException).Class >= 20)
+                        if ((e as DbException).ErrorCode == ConnectionFailedExceptionNumber && e is SqlException && (e as SqlException).Class >= 20)
                             ok = true;
                 }
             } while (ok && Retry != null && Retry());
 
-            return rd;
+            return _Connection;
         }
 
         public void CloseConnection()
         {
-            if (rd != null)
-                rd.Close();
+            if (_Connection != null)
+                _Connection.Close();
 
-            // Clearing rd makes a second call do nothing.
-            rd = null;
+            // Clearing _Connection makes a second call do nothing.
+            _Connection = null;
         }
     }
 

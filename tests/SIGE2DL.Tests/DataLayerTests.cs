@@ -180,7 +180,7 @@ namespace SIGE2DL.Tests
             var db = Shared.MioData;
             var reader = db.ExecuteReader("SELECT * FROM Paginas", new object[0]);
             reader.Close();
-            Assert.Equal(System.Data.ConnectionState.Closed, Ui.Field<System.Data.Common.DbConnection>(db, "rd").State);
+            Assert.Equal(System.Data.ConnectionState.Closed, Ui.Field<System.Data.Common.DbConnection>(db, "_Connection").State);
 
             var failing = System.Threading.Tasks.Task.Run(() => db.ExecuteReader("SELECT * FROM SemTabela", new object[0]) == null && db.ExecuteNonQuery("UPDATE SemTabela SET x = 1") == 0);
             Assert.True(failing.Wait(20000) && failing.Result);
