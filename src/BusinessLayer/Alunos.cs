@@ -41,12 +41,12 @@ namespace QuabeLor.SIGEv2.BusinessLayer
         {
             // Once loaded, the same list is returned even if HorarioID changes later.
             if (this._Horario != null) return _Horario;
-            HorarioList _horario = new HorarioList();
-            _horario.SelectRowAllCached();
+            HorarioList horarios = new HorarioList();
+            horarios.SelectRowAllCached();
             _Horario = new HorarioList();
             // Keeps every row with this HorarioID; the list is empty, not null, when none match.
-            for (int i = 0; i < _horario.Count; i++)
-                if (_horario[i].HorarioId == this.HorarioID) _Horario.Add(_horario[i]);
+            for (int i = 0; i < horarios.Count; i++)
+                if (horarios[i].HorarioId == this.HorarioID) _Horario.Add(horarios[i]);
 
             return _Horario;
         }

@@ -27,7 +27,7 @@ namespace QuabeLor.SIGEv2.BusinessLayer
                 // null numbers become 0 and a null Tipo becomes an empty string. FuncID, ListZ,
                 // ReciboDev, ReciboID, Retorno, SaldoAntSubs and ValorSubs are read without a null
                 // check, so a null in any of them throws.
-                this.Add(new object[]{_Database,rdr.IsDBNull(0) ? new DateTime(1800, 1, 1) : rdr.GetDateTime(0),rdr.IsDBNull(1) ? (int)0 : rdr.GetInt32(1),rdr.GetInt32(2),rdr.GetBoolean(3),rdr.IsDBNull(4) ? (int)0 : rdr.GetInt32(4),rdr.GetInt32(5),rdr.GetInt32(6),rdr.GetBoolean(7),rdr.IsDBNull(8) ? 0 : rdr.GetDecimal(8),rdr.GetDecimal(9),rdr.IsDBNull(10) ? "" : rdr.GetString(10),rdr.IsDBNull(11) ? (int)0 : rdr.GetInt32(11),rdr.IsDBNull(12) ? 0 : rdr.GetDecimal(12),rdr.GetDecimal(13)});
+                this.Add(new object[]{_Database,rdr.IsDBNull(0) ? new DateTime(1800, 1, 1) : rdr.GetDateTime(0),rdr.IsDBNull(1) ? 0 : rdr.GetInt32(1),rdr.GetInt32(2),rdr.GetBoolean(3),rdr.IsDBNull(4) ? 0 : rdr.GetInt32(4),rdr.GetInt32(5),rdr.GetInt32(6),rdr.GetBoolean(7),rdr.IsDBNull(8) ? 0 : rdr.GetDecimal(8),rdr.GetDecimal(9),rdr.IsDBNull(10) ? "" : rdr.GetString(10),rdr.IsDBNull(11) ? 0 : rdr.GetInt32(11),rdr.IsDBNull(12) ? 0 : rdr.GetDecimal(12),rdr.GetDecimal(13)});
             }
             // The reader is closed before the connection is released.
             rdr.Close();
@@ -42,7 +42,7 @@ namespace QuabeLor.SIGEv2.BusinessLayer
             while (rdr.Read())
             {
                 // Same null handling and column order as SelectAllOrderByData.
-                this.Add(new object[]{_Database,rdr.IsDBNull(0) ? new DateTime(1800, 1, 1) : rdr.GetDateTime(0),rdr.IsDBNull(1) ? (int)0 : rdr.GetInt32(1),rdr.GetInt32(2),rdr.GetBoolean(3),rdr.IsDBNull(4) ? (int)0 : rdr.GetInt32(4),rdr.GetInt32(5),rdr.GetInt32(6),rdr.GetBoolean(7),rdr.IsDBNull(8) ? 0 : rdr.GetDecimal(8),rdr.GetDecimal(9),rdr.IsDBNull(10) ? "" : rdr.GetString(10),rdr.IsDBNull(11) ? (int)0 : rdr.GetInt32(11),rdr.IsDBNull(12) ? 0 : rdr.GetDecimal(12),rdr.GetDecimal(13)});
+                this.Add(new object[]{_Database,rdr.IsDBNull(0) ? new DateTime(1800, 1, 1) : rdr.GetDateTime(0),rdr.IsDBNull(1) ? 0 : rdr.GetInt32(1),rdr.GetInt32(2),rdr.GetBoolean(3),rdr.IsDBNull(4) ? 0 : rdr.GetInt32(4),rdr.GetInt32(5),rdr.GetInt32(6),rdr.GetBoolean(7),rdr.IsDBNull(8) ? 0 : rdr.GetDecimal(8),rdr.GetDecimal(9),rdr.IsDBNull(10) ? "" : rdr.GetString(10),rdr.IsDBNull(11) ? 0 : rdr.GetInt32(11),rdr.IsDBNull(12) ? 0 : rdr.GetDecimal(12),rdr.GetDecimal(13)});
             }
             rdr.Close();
             db.CloseConnection();

@@ -7,13 +7,13 @@ namespace QuabeLor.SIGEv2.BusinessLayer
             : base(Server.Database) { }
 
         /// <summary>
-        /// Returns the IP designation for identifier p, or an empty string when no row matches;
+        /// Returns the IP designation for identifier id, or an empty string when no row matches;
         /// only the first match is used.
         /// </summary>
-        internal static string GetNome(int p)
+        internal static string GetNome(int id)
         {
             RedeIPList rdList = new RedeIPList();
-            rdList.SelectByID(p);
+            rdList.SelectByID(id);
             
             if (rdList.Count == 0) return "";
             else return rdList[0].DesignacaoIP;            

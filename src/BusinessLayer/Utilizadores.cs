@@ -12,7 +12,7 @@ namespace QuabeLor.SIGEv2.BusinessLayer
         /// Shared by every Utilizadores instance. All cards are loaded once, on the first card
         /// lookup, and reused for the rest of the process; nothing here reloads them.
         /// </summary>
-        static CartaoList cl;
+        static CartaoList listacartoes;
         Cartao _Cartao;
         VendasPersList _ProdutosApoio;
         IUserInfo _UserInfo;
@@ -46,18 +46,18 @@ namespace QuabeLor.SIGEv2.BusinessLayer
         {
             if (_Cartao != null)
                 return _Cartao;
-            if(cl == null)
+            if(listacartoes == null)
             {
-                cl = new CartaoList();
-                cl.SelectRowAllCached();
+                listacartoes = new CartaoList();
+                listacartoes.SelectRowAllCached();
             }
            
-            for (int i = 0; i < cl.Count; i++)
+            for (int i = 0; i < listacartoes.Count; i++)
             {
-                if ((decimal)cl[i].UId == this.UId)
+                if (listacartoes[i].UId == this.UId)
                 {
-                    _Cartao = cl[i];
-                    return cl[i];
+                    _Cartao = listacartoes[i];
+                    return listacartoes[i];
                 }
             }
             return null;
@@ -298,7 +298,7 @@ namespace QuabeLor.SIGEv2.BusinessLayer
 
             for (int i = 0; i < visiList.Count; i++)
             {
-                if ((decimal)visiList[i].UId == this.UId)
+                if (visiList[i].UId == this.UId)
                 {
                     return visiList[i];
                 }
@@ -317,7 +317,7 @@ namespace QuabeLor.SIGEv2.BusinessLayer
 
             for (int i = 0; i < funcList.Count; i++)
             {
-                if ((decimal)funcList[i].UId == this.UId)
+                if (funcList[i].UId == this.UId)
                 {
                     return funcList[i];
                 }
@@ -336,7 +336,7 @@ namespace QuabeLor.SIGEv2.BusinessLayer
 
             for (int i = 0; i < profList.Count; i++)
             {
-                if ((decimal)profList[i].UId == this.UId)
+                if (profList[i].UId == this.UId)
                 {
                     return profList[i];
                 }
@@ -356,7 +356,7 @@ namespace QuabeLor.SIGEv2.BusinessLayer
 
             for (int i = 0; i < aluList.Count; i++)
             {
-                if ((decimal)aluList[i].UId == this.UId)
+                if (aluList[i].UId == this.UId)
                 {
                     return aluList[i];
                 }
