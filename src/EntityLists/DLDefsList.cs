@@ -23,7 +23,7 @@ namespace QuabeLor.SIGEv2.EntityLists
 			while(reader.Read()){
 				// A NULL Nivel becomes byte 0 and a NULL Uid decimal 0. Tipo is read without a
 				// NULL check.
-				this.Add(new Object[]{_Database, reader.IsDBNull(0)?(byte)0:reader.GetByte(0), Helper.GetChars(reader, 1), reader.IsDBNull(2)?(decimal)0:reader.GetDecimal(2), reader.IsDBNull(3)?"":reader.GetString(3)});
+				this.Add(new Object[]{_Database, reader.IsDBNull(0)?(byte)0:reader.GetByte(0), Helper.GetChars(reader, 1), reader.IsDBNull(2)?0:reader.GetDecimal(2), reader.IsDBNull(3)?"":reader.GetString(3)});
 			}
 			reader.Close();
 			db.CloseConnection();

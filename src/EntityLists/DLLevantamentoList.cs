@@ -21,7 +21,7 @@ namespace QuabeLor.SIGEv2.EntityLists
 			while(reader.Read()){
 				// Only the two direct-sales totals default to 0 when NULL. ValorMod, ValorNota,
 				// the date and the IDs are read without a NULL check.
-				this.Add(new Object[]{_Database, reader.GetDateTime(0), reader.GetInt32(1), reader.GetInt32(2), reader.IsDBNull(3)?(decimal)0:reader.GetDecimal(3), reader.IsDBNull(4)?(decimal)0:reader.GetDecimal(4), reader.GetInt32(5), reader.GetDecimal(6), reader.GetDecimal(7)});
+				this.Add(new Object[]{_Database, reader.GetDateTime(0), reader.GetInt32(1), reader.GetInt32(2), reader.IsDBNull(3)?0:reader.GetDecimal(3), reader.IsDBNull(4)?0:reader.GetDecimal(4), reader.GetInt32(5), reader.GetDecimal(6), reader.GetDecimal(7)});
 			}
 			reader.Close();
 			db.CloseConnection();

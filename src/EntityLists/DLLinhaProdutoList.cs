@@ -22,7 +22,7 @@ namespace QuabeLor.SIGEv2.EntityLists
 				// Entregue is read as an integer here, while VendaEspecial is read as a boolean. A
 				// NULL ProdutoID, Qtd or ReciboID becomes 0, and the four money columns become
 				// decimal 0. LinhaID and Entregue have no NULL check.
-				this.Add(new Object[]{_Database, reader.IsDBNull(0)?"":reader.GetString(0), reader.GetInt32(1), reader.GetInt32(2), reader.IsDBNull(3)?0:reader.GetInt32(3), reader.IsDBNull(4)?0:reader.GetInt32(4), reader.IsDBNull(5)?0:reader.GetInt32(5), reader.IsDBNull(6)?(decimal)0:reader.GetDecimal(6), reader.IsDBNull(7)?(decimal)0:reader.GetDecimal(7), reader.IsDBNull(8)?(decimal)0:reader.GetDecimal(8), reader.IsDBNull(9)?(decimal)0:reader.GetDecimal(9), reader.GetBoolean(10)});
+				this.Add(new Object[]{_Database, reader.IsDBNull(0)?"":reader.GetString(0), reader.GetInt32(1), reader.GetInt32(2), reader.IsDBNull(3)?0:reader.GetInt32(3), reader.IsDBNull(4)?0:reader.GetInt32(4), reader.IsDBNull(5)?0:reader.GetInt32(5), reader.IsDBNull(6)?0:reader.GetDecimal(6), reader.IsDBNull(7)?0:reader.GetDecimal(7), reader.IsDBNull(8)?0:reader.GetDecimal(8), reader.IsDBNull(9)?0:reader.GetDecimal(9), reader.GetBoolean(10)});
 			}
 			reader.Close();
 			db.CloseConnection();
