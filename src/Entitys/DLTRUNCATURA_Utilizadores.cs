@@ -310,7 +310,7 @@ namespace QuabeLor.SIGEv2.Entitys {
         /// instance replaces all previous values. Declared new, it hides any inherited Init, and a
         /// call through a DLEntityBase reference does not reach it.
         /// </summary>
-        public new virtual void Init(DB Database, bool AceitaSMS, string ArquivoBI, decimal Credito, decimal CreditoSubs, bool Deleted, bool dom, DateTime EmissaoBI, string ExtPass, decimal LimiteDiarioCompras, bool LimiteRef, string NBI, byte Nivel, string Nm_Cartao, int NMaxRef, string Nome, string Obs, bool Operador, bool Passe, string Password, string PathFoto, bool PodeMarcar, bool qua, bool qui, bool sab, decimal Saldo, decimal SaldoSMS, bool seg, bool sex, bool SMSAtrasos, bool SMSEscola, decimal SMSMinAviso, bool SMSTurma, int SubsAlternativo, int SubsidioID, bool ter, string TipoU, bool TR2000, int TurnoAlm, decimal UId, DateTime ValidadeBI, DateTime ValidadePasse) {
+        public virtual void Init(DB Database, bool AceitaSMS, string ArquivoBI, decimal Credito, decimal CreditoSubs, bool Deleted, bool dom, DateTime EmissaoBI, string ExtPass, decimal LimiteDiarioCompras, bool LimiteRef, string NBI, byte Nivel, string Nm_Cartao, int NMaxRef, string Nome, string Obs, bool Operador, bool Passe, string Password, string PathFoto, bool PodeMarcar, bool qua, bool qui, bool sab, decimal Saldo, decimal SaldoSMS, bool seg, bool sex, bool SMSAtrasos, bool SMSEscola, decimal SMSMinAviso, bool SMSTurma, int SubsAlternativo, int SubsidioID, bool ter, string TipoU, bool TR2000, int TurnoAlm, decimal UId, DateTime ValidadeBI, DateTime ValidadePasse) {
             CreateDatabase(Database);
             _AceitaSMS = AceitaSMS;
             _ArquivoBI = ArquivoBI;

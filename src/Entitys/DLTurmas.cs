@@ -59,7 +59,7 @@ namespace QuabeLor.SIGEv2.Entitys {
         /// Rebinds the database and overwrites all five fields through the backing fields,
         /// bypassing any overridden setter.
         /// </summary>
-        public new virtual void Init(DB Database, int Ano, string Designacao, int HorarioID, int ProfId, int TurmaId) {
+        public virtual void Init(DB Database, int Ano, string Designacao, int HorarioID, int ProfId, int TurmaId) {
             CreateDatabase(Database);
             _Ano = Ano;
             _Designacao = Designacao;

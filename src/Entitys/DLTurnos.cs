@@ -64,7 +64,7 @@ namespace QuabeLor.SIGEv2.Entitys {
         /// <summary>
         /// Writes the backing fields directly, so overridden setters are skipped.
         /// </summary>
-        public new virtual void Init(DB Database, bool Deleted, string Designação, DateTime Fim, DateTime Inicio, int TurnoID) {
+        public virtual void Init(DB Database, bool Deleted, string Designação, DateTime Fim, DateTime Inicio, int TurnoID) {
             CreateDatabase(Database);
             _Deleted = Deleted;
             _Designação = Designação;

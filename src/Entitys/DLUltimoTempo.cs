@@ -62,7 +62,7 @@ namespace QuabeLor.SIGEv2.Entitys {
         #endregion
 
         #region FuncoesM
-        public new virtual void Init(DB Database, DateTime Dia, DateTime HoraFim, DateTime HoraInicio, string Prof, int TurmaID) {
+        public virtual void Init(DB Database, DateTime Dia, DateTime HoraFim, DateTime HoraInicio, string Prof, int TurmaID) {
             CreateDatabase(Database);
             _Dia = Dia;
             _HoraFim = HoraFim;

@@ -67,7 +67,7 @@ namespace QuabeLor.SIGEv2.Entitys {
         #endregion
 
         #region FuncoesM
-        public new virtual void Init(DB Database, int ID, bool LimiteDiario, decimal Preco, int ProdutoID, int Qtd, int Uid) {
+        public virtual void Init(DB Database, int ID, bool LimiteDiario, decimal Preco, int ProdutoID, int Qtd, int Uid) {
             CreateDatabase(Database);
             _ID = ID;
             _LimiteDiario = LimiteDiario;

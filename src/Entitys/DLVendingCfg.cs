@@ -44,7 +44,7 @@ namespace QuabeLor.SIGEv2.Entitys {
         #endregion
 
         #region FuncoesM
-        public new virtual void Init(DB Database, int DispositivoID, string NumProduto, int ProdutoID) {
+        public virtual void Init(DB Database, int DispositivoID, string NumProduto, int ProdutoID) {
             CreateDatabase(Database);
             _DispositivoID = DispositivoID;
             _NumProduto = NumProduto;

@@ -38,7 +38,7 @@ namespace QuabeLor.SIGEv2.Entitys {
         #endregion
 
         #region FuncoesM
-        public new virtual void Init(DB Database, DateTime Data, string Version) {
+        public virtual void Init(DB Database, DateTime Data, string Version) {
             CreateDatabase(Database);
             _Data = Data;
             _Version = Version;

@@ -60,7 +60,7 @@ namespace QuabeLor.SIGEv2.Entitys {
         /// Rebinds the database and writes all five backing fields directly, skipping any
         /// overridden setter.
         /// </summary>
-        public new virtual void Init(DB Database, int Ano, string Designacao, int HorarioID, int ProfId, int TurmaId) {
+        public virtual void Init(DB Database, int Ano, string Designacao, int HorarioID, int ProfId, int TurmaId) {
             CreateDatabase(Database);
             _Ano = Ano;
             _Designacao = Designacao;
