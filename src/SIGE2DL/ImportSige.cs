@@ -157,8 +157,8 @@ namespace SIGE2DL
                 // later.
                 if (AnularRefeicoes) DoAnularRefeicoes();
 
-                var re= QuabeLor.Business.RegimeEnsinos.RegimeEnsinoList.GetAll().FirstOrDefault();
-                if (re != null) RegimeEnsino = re.ID;
+                var regime= QuabeLor.Business.RegimeEnsinos.RegimeEnsinoList.GetAll().FirstOrDefault();
+                if (regime != null) RegimeEnsino = regime.ID;
 
                 QuabeLor.Business.Utilizadores.Utilizador.InitList();
 
@@ -544,36 +544,36 @@ namespace SIGE2DL
                         // long loops.
                         if (rem == 0) System.Threading.Thread.Sleep(100);
                         var paginaProduto = new QuabeLor.Business.SIGE3.POS.Paginas.POSPaginaProduto(QuabeLor.Sige3.Business.Sige3AppBase.Database);                        
-                        var n = QuabeLor.SIGEv2.BusinessLayer.RedeIPList.GetNome(pos.PosID);
+                        var nomeTerminal = QuabeLor.SIGEv2.BusinessLayer.RedeIPList.GetNome(pos.PosID);
                             
                         // Each sales point gets its own sub-page named "description - terminal
                         // name". For example, "Bar" on a terminal named "Caixa1" becomes "Bar -
                         // Caixa1". With no terminal name, it is just the description.
-                        string extName = pagEnt.Descricao + (string.IsNullOrEmpty(n) ? "" : " - " + n);
-                        var paginaO = QuabeLor.Business.SIGE3.POS.Paginas.POSPaginaList.GetByNome(extName);
-                        if (paginaO != null)
+                        string extName = pagEnt.Descricao + (string.IsNullOrEmpty(nomeTerminal) ? "" : " - " + nomeTerminal);
+                        var paginaPos = QuabeLor.Business.SIGE3.POS.Paginas.POSPaginaList.GetByNome(extName);
+                        if (paginaPos != null)
                         {
-                            paginaO.TextoBotao = pagEnt.Descricao;
-                            paginaO.Update();
+                            paginaPos.TextoBotao = pagEnt.Descricao;
+                            paginaPos.Update();
                         }
-                        paginaProduto.PosPagina = paginaO;
+                        paginaProduto.PosPagina = paginaPos;
                         var prod = QuabeLor.Business.Produtos.Produto.GetByExternalID(pos.ProdutoID.ToString());
                         // Skips the product when it is already on the page, or when the page has
                         // an empty entry, or when the product is unknown. This prevents duplicate
                         // entries when several terminals list the same product.
-                        if (paginaO != null && paginaO.Produtos.Exists(j => j == null || prod == null || j.refProduto == prod.ID))
+                        if (paginaPos != null && paginaPos.Produtos.Exists(j => j == null || prod == null || j.refProduto == prod.ID))
                         {                            
                             continue;
                         }
                         
                         
-                        if (paginaO == null)
+                        if (paginaPos == null)
                         {
-                            paginaO = new QuabeLor.Business.SIGE3.POS.Paginas.POSPagina(QuabeLor.Sige3.Business.Sige3AppBase.Database);
-                            paginaO.Nome = extName;
-                            paginaO.TextoBotao = pagEnt.Descricao;
-                            paginaO.Insert();
-                            paginaProduto.PosPagina = paginaO;
+                            paginaPos = new QuabeLor.Business.SIGE3.POS.Paginas.POSPagina(QuabeLor.Sige3.Business.Sige3AppBase.Database);
+                            paginaPos.Nome = extName;
+                            paginaPos.TextoBotao = pagEnt.Descricao;
+                            paginaPos.Insert();
+                            paginaProduto.PosPagina = paginaPos;
                         }
                         // Products that do not exist in the new system are left off the page.
                         if (prod != null) {
